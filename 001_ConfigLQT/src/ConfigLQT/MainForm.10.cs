@@ -1,0 +1,235 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+using Jalvovio.Libraries.ComPort;
+using Jalvovio.Libraries.ConfigLQTProduction;
+using Jalvovio.Libraries.NordaVia;
+using Jalvovio.Libraries.NordaVia.LanguageControl;
+using Jalvovio.Libraries.LqtTransducer;
+
+namespace ConfigLQT
+{
+
+
+	public partial class MainForm : Form
+	{
+		/// <summary>
+		/// Fills the input lookup table that contains all visible system connection options
+		/// for the users based on their UserSystemInputType.
+		/// </summary>
+		static MainForm()
+		{
+			// Maps each user input type to the connection types offered for it. Wider types
+			// include the narrower ones, so CONN_EUROPEAN_4W_WYE offers all eight AC types,
+			// CONN_3WAC offers CONN_1WAC and itself, and the DC types offer only themselves.
+			UserSystemInputLut = new Dictionary<SystemConnectionTypes, SystemConnectionTypes[]>()
+			{
+				{SystemConnectionTypes.CONN_1WAC, new []{SystemConnectionTypes.CONN_1WAC}},
+				{SystemConnectionTypes.CONN_3WAC, new []{SystemConnectionTypes.CONN_1WAC, SystemConnectionTypes.CONN_3WAC}},	
+				{SystemConnectionTypes.CONN_1WAC_OPEN, new []{SystemConnectionTypes.CONN_1WAC_OPEN}},
+				{SystemConnectionTypes.CONN_3W_OPEN, new []{SystemConnectionTypes.CONN_3W_OPEN}},
+				{SystemConnectionTypes.CONN_3W_DELTA, new []{SystemConnectionTypes.CONN_3W_DELTA}},
+				{SystemConnectionTypes.CONN_3W_WYE, new []{SystemConnectionTypes.CONN_1WAC, SystemConnectionTypes.CONN_3WAC, SystemConnectionTypes.CONN_1WAC_OPEN, SystemConnectionTypes.CONN_3W_OPEN, SystemConnectionTypes.CONN_3W_DELTA, SystemConnectionTypes.CONN_3W_WYE}},
+				{SystemConnectionTypes.CONN_EUROPEAN_3W_WYE, new []{SystemConnectionTypes.CONN_1WAC, SystemConnectionTypes.CONN_3WAC, SystemConnectionTypes.CONN_1WAC_OPEN, SystemConnectionTypes.CONN_3W_OPEN, SystemConnectionTypes.CONN_3W_DELTA, SystemConnectionTypes.CONN_3W_WYE, SystemConnectionTypes.CONN_EUROPEAN_3W_WYE}},
+				{SystemConnectionTypes.CONN_EUROPEAN_4W_WYE, new []{SystemConnectionTypes.CONN_1WAC, SystemConnectionTypes.CONN_3WAC, SystemConnectionTypes.CONN_1WAC_OPEN, SystemConnectionTypes.CONN_3W_OPEN, SystemConnectionTypes.CONN_3W_DELTA, SystemConnectionTypes.CONN_3W_WYE, SystemConnectionTypes.CONN_EUROPEAN_3W_WYE, SystemConnectionTypes.CONN_EUROPEAN_4W_WYE}},
+				{SystemConnectionTypes.Conn_6Wvdc, new []{SystemConnectionTypes.Conn_6Wvdc}},
+				{SystemConnectionTypes.CONN_4WDC, new []{SystemConnectionTypes.CONN_4WDC}},
+				{SystemConnectionTypes.CONN_2WDC, new []{SystemConnectionTypes.CONN_2WDC}}
+			};
+		}
+
+		/// <summary>
+		/// Refreshes the measured value controls first, then the analog output views, then the
+		/// transducer data form if one is open.
+		/// </summary>
+		private void UpdateMeasuredValues()
+		{
+			MeasuredDataControls.ForEach(d => d.UpdateControlValue());
+			AnalogOutputs.Instance.UpdateMqUiVal();
+			AnalogOutputs.Instance.UpdateSetpointValUI();
+			if (transducerDataForm != null)
+				transducerDataForm.UpdateCoreUi();
+		}
+
+		static void ClearLink(IControlReference link)
+		{
+			link.Clear();
+		}
+
+		/// <summary>
+		/// Binds one UI control to one measured value. It writes the value with its unit and sets a
+		/// status colour and tooltip on every update.
+		/// </summary>
+		public class MeasuredDataControl
+		{
+			public Control Control { get; internal set; }
+			public MeasuredData Data;
+			public ToolTipHelper tool_tip_helper;
+			public Form refMainForm;
+
+			/// <summary>
+			/// tempForm is expected to be the owning MainForm, because UpdateControlValue casts it
+			/// back to that type.
+			/// </summary>
+			public MeasuredDataControl(Control control, MeasuredData data, Form tempForm)
+			{
+				Control = control;
+				Data = data;
+				tool_tip_helper = new ToolTipHelper();
+				refMainForm = tempForm;
+			}
+
+			public MeasuredDataIds DataId { get { return Data.DataId;} }
+
+			public SiPrefixUtils.SiPrefixVal GetSiVal()
+			{
+				return Data.GetSiVal;
+			}
+
+			/// <summary>
+			/// Sets the text first, then chooses a colour and tooltip from the device status for
+			/// this control's DataId.
+			/// </summary>
+			public void UpdateControlValue()
+			{
+				// refMainForm must be a MainForm or null. Any other Form type makes this cast
+				// throw, while null skips the line-to-line visibility update.
+				var temp = (MainForm)refMainForm;
+
+				if (temp != null)
+				{
+					// Line-to-line values are hidden for CONN_3WAC, CONN_4WDC and CONN_2WDC and
+					// shown for every other connection.
+					if (SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.CONN_3WAC
+					    || SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.CONN_4WDC
+					    || SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.CONN_2WDC)
+						temp.SetLLVisibleStatus(false);
+					else
+						temp.SetLLVisibleStatus(true);
+				}
+
+				Control.SetText(Data.ValueAndUnit);
+
+				// The branches are checked in order and only the first match applies. While the
+				// general status is F_REFERENCE, every control except FLevel shows the missing ADC
+				// tooltip, and per-channel overflow or ambiguity is not shown.
+				if (Data.DataId != MeasuredDataIds.FLevel
+				    && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.F_REFERENCE))
+				{
+					Control.SetBackColor(Color.Orange);
+					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_AdcMissing);
+				}
+				else if (((Data.DataId == MeasuredDataIds.IRms) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == 
+				                                                    MeasuredDataStatus.CURRENT_OVERFLOW))
+				         || ((Data.DataId == MeasuredDataIds.IRms1) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I1 == MeasuredDataStatus.CURRENT_OVERFLOW))
+				         || ((Data.DataId == MeasuredDataIds.IRms2) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I2 == MeasuredDataStatus.CURRENT_OVERFLOW))
+				         || (Data.DataId == MeasuredDataIds.IRms3 && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I3 == MeasuredDataStatus.CURRENT_OVERFLOW)))
+				{
+					Control.SetBackColor(Color.Orange);
+					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_IOverRange);
+				}
+				else if ((Data.DataId == MeasuredDataIds.URms && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == 
+				                                                  MeasuredDataStatus.VOLTAGE_OVERFLOW))
+				         || ((Data.DataId == MeasuredDataIds.URms1) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U1 == 
+				                                                        MeasuredDataStatus.VOLTAGE_OVERFLOW))
+				         || ((Data.DataId == MeasuredDataIds.URms2) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U2 == 
+				                                                        MeasuredDataStatus.VOLTAGE_OVERFLOW))
+				         || (Data.DataId == MeasuredDataIds.URms3 && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U3 == 
+				                                                      MeasuredDataStatus.VOLTAGE_OVERFLOW)))
+				{
+					Control.SetBackColor(Color.Orange);
+					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_UOverRange);
+				}
+				else if ((Data.DataId == MeasuredDataIds.IRms 
+				          && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.GENERAL_AMBIGUOUS))
+				         || ((Data.DataId == MeasuredDataIds.IRms1 && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I1 == 
+				                                                       MeasuredDataStatus.GENERAL_AMBIGUOUS))
+				             || ((Data.DataId == MeasuredDataIds.IRms2 
+				                  && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I2 == MeasuredDataStatus.GENERAL_AMBIGUOUS))
+				                 || ((Data.DataId == MeasuredDataIds.IRms3) 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I3 == MeasuredDataStatus.GENERAL_AMBIGUOUS))
+				                 || (Data.DataId == MeasuredDataIds.URms 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.GENERAL_AMBIGUOUS))
+				                 || ((Data.DataId == MeasuredDataIds.URms1) 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U1 == MeasuredDataStatus.GENERAL_AMBIGUOUS)) 
+				                 || ((Data.DataId == MeasuredDataIds.URms2) 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U2 == MeasuredDataStatus.GENERAL_AMBIGUOUS)) 
+				                 || (Data.DataId == MeasuredDataIds.URms3 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U3 == MeasuredDataStatus.GENERAL_AMBIGUOUS)))))
+				{
+					Control.SetBackColor(SystemColors.GradientActiveCaption);
+					tool_tip_helper.SetToolTip(Control, "");
+				}
+				else if (Data.DataId == MeasuredDataIds.FLevel
+				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.F_TOO_LOW))
+				{
+					Control.SetBackColor(Color.Orange);
+					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooLow);
+
+					// The frequency info is shown only when the reference form is present.
+					if (temp != null)
+						temp.SetFInfoVisibleStatus(true);
+				}
+				else if (Data.DataId == MeasuredDataIds.FLevel
+				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.F_TOO_HIGH))
+				{
+					Control.SetBackColor(Color.Orange);
+					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooHigh);
+				}
+				else if (Data.DataId == MeasuredDataIds.FLevel
+				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.F_NOT_VALID))
+				{
+					// For F_NOT_VALID, only the background depends on the firmware prefix: grey
+					// for "FWLQT", orange otherwise. The tooltip is the same in both cases.
+					if (Data.data.ProdData.DeviceData.Status.Firmware.StartsWith("FWLQT"))
+					{
+						Control.SetBackColor(Color.LightGray);
+						tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooHigh);
+					}
+					else
+					{
+						Control.SetBackColor(Color.Orange);
+						tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooHigh);
+					}
+				}
+				else if (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General != MeasuredDataStatus.GENERAL_NO_R125
+				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General != 
+				             MeasuredDataStatus.F_TOO_LOW))
+				{
+					if (Data.DataId == MeasuredDataIds.FLevel)
+					{
+						Control.SetBackColor(SystemColors.GradientActiveCaption);
+						if (temp != null)
+							temp.SetFInfoVisibleStatus(false);
+					}
+				}
+				else if (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.GENERAL_NO_R125)
+				{
+					if (Data.DataId == MeasuredDataIds.FLevel)
+					{
+						Control.SetBackColor(Color.LightGray);
+						if (temp != null)
+							temp.SetFInfoVisibleStatus(true);
+					}
+					else
+						Control.SetBackColor(SystemColors.GradientActiveCaption);
+					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooLow);
+				}
+				else
+				{
+					// This branch is reached only when the general status is F_TOO_LOW and the
+					// control is not FLevel, since every other status is taken by the branches
+					// above.
+					Control.SetBackColor(SystemColors.GradientActiveCaption);
+					tool_tip_helper.SetToolTip(Control, "");
+				}
+			}
+
+			public void ClearText()
+			{
+				Control.SetText("");
+			}
+		}
+	}
+}

@@ -1,0 +1,27 @@
+namespace ConfigLQT.User_Controls
+{
+    partial class ProcessDataSetDescription
+    {
+        private System.ComponentModel.IContainer components;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "ProcessDataSetDescription";
+            this.Size = new System.Drawing.Size(539, 562);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

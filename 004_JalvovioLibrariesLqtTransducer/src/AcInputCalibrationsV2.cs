@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+
+namespace Jalvovio.Libraries.LqtTransducer
+{
+	/// <summary>
+	/// Holds one CalibrationDataV2 per AC input, exposed both as named fields and by index 0 to 2.
+	/// </summary>
+	[Serializable]
+	public class AcInputCalibrationsV2
+	{
+		public CalibrationDataV2 this[int index]
+		{
+			get { return inputs[index]; }
+			set { inputs[index] = value; }
+		}
+
+		public CalibrationDataV2 Input1 = new CalibrationDataV2();
+		public CalibrationDataV2 Input2 = new CalibrationDataV2();
+		public CalibrationDataV2 Input3 = new CalibrationDataV2();
+
+		/// <summary>
+		/// Rebuilt on every access, so the indexer setter replaces only a list element, never
+		/// Input1 to Input3 themselves.
+		/// </summary>
+		private List<CalibrationDataV2> inputs => new List<CalibrationDataV2> {Input1, Input2, Input3};
+		
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using Jalvovio.Libraries.NordaVia;
+
+namespace Jalvovio.Libraries.LqtTransducer
+{
+    /// <summary>
+    /// Default analog points for this power factor are min, 0 and max.
+    /// </summary>
+    [Serializable]
+    public class MeasuredDataLPowerFactor : MeasuredDataPowerFactors
+    {
+        #region Analog Output
+
+        public override List<string> DefaultAnalogInpVals
+        {
+            get
+            {
+                return new List<string> { GetMinRange.Value.ToString(), 
+                                            "0", 
+                                            GetMaxRange.Value.ToString() };
+            }
+        }
+
+        #endregion
+
+    }
+}
