@@ -64,7 +64,9 @@ namespace Jalvovio.Libraries.NordaVia
         private int eventType = 0;
         private string comport;
 
-        public int getEventType() { return eventType; }
+        public enum e_deviceChangeEventType { NoneFound = 0, Add = 1, Remove = 2 }
+
+        public e_deviceChangeEventType getEventType() { return (e_deviceChangeEventType)eventType; }
         public string getComport() { return comport; }
 
         public void Subscribe_WM_DEVICECHANGE(WndProc_WM_DEVICECHANGE subsc)

@@ -114,7 +114,7 @@ namespace Jalvovio.Libraries.NordaVia {
                 } else {
                     // Otherwise, mark as bad input
                     ControlAccessMethods.SetText(this.textBox, inputVal);
-                    ControlAccessMethods.SetBackColor(this.textBox, TextInputControl.OutOfRangeColor);
+                    ControlAccessMethods.SetBackColor(this.textBox, this.OutOfRangeColor);
 
                     // Notify of bad input
                     this.editStateChanged(TextInputControlEditState.OUT_OF_RANGE);
@@ -152,7 +152,7 @@ namespace Jalvovio.Libraries.NordaVia {
             // IS_DUPLICATE instead.
             if (CheckDuplicate()) {
                 ControlAccessMethods.SetText(this.textBox, inputVal);
-                ControlAccessMethods.SetBackColor(this.textBox, TextInputControl.OutOfRangeColor);
+                ControlAccessMethods.SetBackColor(this.textBox, this.OutOfRangeColor);
 
                 // Notify of bad input
                 this.editStateChanged(TextInputControlEditState.IS_DUPLICATE);

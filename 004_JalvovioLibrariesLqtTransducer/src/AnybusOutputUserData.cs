@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Jalvovio.Libraries.NordaVia.LanguageControl;
+using static Jalvovio.Libraries.NordaVia.LanguageControl;
 
 namespace Jalvovio.Libraries.LqtTransducer
 {

@@ -2,7 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Jalvovio.Libraries.NordaVia.LanguageControl;
+using Jalvovio.Libraries.NordaVia;
+using static Jalvovio.Libraries.NordaVia.LanguageControl;
 
 namespace Jalvovio.Libraries.LqtTransducer {
     public partial class TransducerList : Form {

@@ -1,5 +1,5 @@
 using Jalvovio.Libraries.NordaVia;
-using Jalvovio.Libraries.NordaVia.LanguageControl;
+using static Jalvovio.Libraries.NordaVia.LanguageControl;
 using Jalvovio.Libraries.LqtTransducer;
 
 using System;

@@ -5,7 +5,7 @@ using System.Drawing;
 using Jalvovio.Libraries.ComPort;
 using Jalvovio.Libraries.ConfigLQTProduction;
 using Jalvovio.Libraries.NordaVia;
-using Jalvovio.Libraries.NordaVia.LanguageControl;
+using static Jalvovio.Libraries.NordaVia.LanguageControl;
 using Jalvovio.Libraries.LqtTransducer;
 
 namespace ConfigLQT

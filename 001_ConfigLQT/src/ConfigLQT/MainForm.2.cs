@@ -4,11 +4,9 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 
-using LanguageControl;
-using LanguageControl.Views;
 
 using Jalvovio.Libraries.NordaVia;
-using Jalvovio.Libraries.NordaVia.LanguageControl;
+using static Jalvovio.Libraries.NordaVia.LanguageControl;
 using Jalvovio.Libraries.LqtTransducer;
 using Jalvovio.Libraries.LqtConfigurationManagement;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Jalvovio.Libraries.NordaVia.LanguageControl;
+using static Jalvovio.Libraries.NordaVia.LanguageControl;
 using Jalvovio.Libraries.LqtTransducer;
 
 namespace ConfigLQT

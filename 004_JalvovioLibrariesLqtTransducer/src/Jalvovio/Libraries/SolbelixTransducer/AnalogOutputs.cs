@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Jalvovio.Libraries.NordaVia;
 using Jalvovio.Libraries.SolbelixCom;
-using Jalvovio.Libraries.NordaVia.LanguageControl;
+using static Jalvovio.Libraries.NordaVia.LanguageControl;
 
 namespace Jalvovio.Libraries.SolbelixTransducer
 {
