@@ -41,12 +41,12 @@ namespace Jalvovio.Libraries.NordaVia
                 return callFunction(sync);
         }
 
-        public static int GetSelectionStart(TextBox textBox)
+        public static int GetSelectionStart(this TextBox textBox)
         {
             return SafeInvoke(textBox, (TextBox f) => { return f.SelectionStart; });
         }
 
-        public static void SetSelectionStart(TextBox textBox, int selectionStart)
+        public static void SetSelectionStart(this TextBox textBox, int selectionStart)
         {
             SafeInvoke(textBox, () =>
             {
@@ -54,7 +54,7 @@ namespace Jalvovio.Libraries.NordaVia
             });
         }
 
-        public static void ClearComboBoxItems(ComboBox listBox)
+        public static void ClearComboBoxItems(this ComboBox listBox)
         {
             if (listBox != null)
             {
@@ -65,7 +65,7 @@ namespace Jalvovio.Libraries.NordaVia
             }
         }
 
-        public static void ClearAndAddStringItemToComboBox(ComboBox comboBox, params string[] texts)
+        public static void ClearAndAddStringItemToComboBox(this ComboBox comboBox, params string[] texts)
         {
             // Until the window handle exists, BeginInvoke cannot post, so the update is silently
             // dropped. The clear and refill are posted without waiting, so the items are not yet
@@ -78,7 +78,7 @@ namespace Jalvovio.Libraries.NordaVia
     			});
 		}
 
-        public static void Refresh(Control control)
+        public static void Refresh(this Control control)
 		{
 			if (control != null)
 			{
@@ -89,7 +89,7 @@ namespace Jalvovio.Libraries.NordaVia
 			}
 		}
 
-		public static void SetText(Control control, string text)
+		public static void SetText(this Control control, string text)
 		{
 			if (control != null)
 			{
@@ -100,7 +100,7 @@ namespace Jalvovio.Libraries.NordaVia
 			}
 		}
 
-		public static void SetToolTip(Control control, ToolTip toolTip, string text)
+		public static void SetToolTip(this Control control, ToolTip toolTip, string text)
 		{
 			// A tooltip is only attached while the control is visible. Null arguments skip the
 			// call entirely.
@@ -115,14 +115,14 @@ namespace Jalvovio.Libraries.NordaVia
 				});
 			}
 		}
-		public static void ShowToolTip(Control control, ToolTip toolTip, string text)
+		public static void ShowToolTip(this Control control, ToolTip toolTip, string text)
 		{
             control.SafeInvoke(() =>
             {
                 toolTip.Show(text, control);
             });
 		}
-		public static void HideToolTip(Control control, ToolTip toolTip)
+		public static void HideToolTip(this Control control, ToolTip toolTip)
 		{
             control.SafeInvoke(() =>
             {
@@ -130,7 +130,7 @@ namespace Jalvovio.Libraries.NordaVia
             });
 		}
 
-		public static void SetBackColor(Control control, Color color)
+		public static void SetBackColor(this Control control, Color color)
 		{
 			// The colour is compared on the calling thread, so a control already showing this
 			// colour is never marshalled.
@@ -143,7 +143,7 @@ namespace Jalvovio.Libraries.NordaVia
 			}
 		}
 		#region Set Colors
-		public static void SetForeColor(Control control, Color color)
+		public static void SetForeColor(this Control control, Color color)
 		{
             if (control != null)
 			{
@@ -155,7 +155,7 @@ namespace Jalvovio.Libraries.NordaVia
 		}
 
 		#region Image Methods
-		public static void SetImage(PictureBox pictureBox, Image image)
+		public static void SetImage(this PictureBox pictureBox, Image image)
 		{
 			if (pictureBox != null && image != null)
 			{
@@ -168,7 +168,7 @@ namespace Jalvovio.Libraries.NordaVia
 		#endregion
 
 		#endregion
-		public static int GetCoboBoxIndex(ComboBox comboBox)
+		public static int GetCoboBoxIndex(this ComboBox comboBox)
 		{
 			// The method returns -1 when the combo box is null, or when the invoke fails and its
 			// exception is swallowed.
@@ -184,7 +184,7 @@ namespace Jalvovio.Libraries.NordaVia
 			return val;
 		}
 
-		public static void SetEnabled(Control control, bool enabled)
+		public static void SetEnabled(this Control control, bool enabled)
 		{
 				control.SafeInvoke(() =>
 				{
@@ -192,7 +192,7 @@ namespace Jalvovio.Libraries.NordaVia
 				});
 		}
 
-		public static void SetVisible(Control control, bool visible)
+		public static void SetVisible(this Control control, bool visible)
 		{
 			if (control != null)
 			{
@@ -203,7 +203,7 @@ namespace Jalvovio.Libraries.NordaVia
 			}
 		}
 
-		public static void AddTab(Control tabs, TabPage page, bool addIfContains = false)
+		public static void AddTab(this Control tabs, TabPage page, bool addIfContains = false)
 		{
 			// When addIfContains is true, the page is added even if this container already holds
 			// it.
@@ -216,7 +216,7 @@ namespace Jalvovio.Libraries.NordaVia
 			}
 		}
 
-		public static void SelectTab(Control tabs, int pageIndex)
+		public static void SelectTab(this Control tabs, int pageIndex)
 		{
             tabs.SafeInvoke(() =>
             {
@@ -224,7 +224,7 @@ namespace Jalvovio.Libraries.NordaVia
             });
 		}
 
-		public static void RemoveTab(Control tabs, int pageIndex)
+		public static void RemoveTab(this Control tabs, int pageIndex)
 		{
 			if(tabs != null)
 			{
@@ -235,12 +235,12 @@ namespace Jalvovio.Libraries.NordaVia
 			}
 		}
 
-        public static TabPage GetSelectedTab(TabControl tab)
+        public static TabPage GetSelectedTab(this TabControl tab)
         {
             return tab.SafeInvoke(t => t.SelectedTab);
         }
 
-        public static void SetProgressBarValue(ProgressBar prg, int value, int? maxVal = null)
+        public static void SetProgressBarValue(this ProgressBar prg, int value, int? maxVal = null)
         {
 			if (maxVal != null && prg.Maximum != maxVal)
             {
@@ -263,7 +263,7 @@ namespace Jalvovio.Libraries.NordaVia
 
         #region Combo box methods
 
-        public static void SetComboBoxValue(ComboBox control, int value)
+        public static void SetComboBoxValue(this ComboBox control, int value)
 		{
 			// Here the call re-enters itself on the UI thread without waiting, so callers on
 			// another thread return before the selection changes.
@@ -280,7 +280,7 @@ namespace Jalvovio.Libraries.NordaVia
 			return;
 		}
 
-		public static void SetComboBoxItem(ComboBox control, object item)
+		public static void SetComboBoxItem(this ComboBox control, object item)
 		{
 			if (control.InvokeRequired)
 			{
@@ -295,7 +295,7 @@ namespace Jalvovio.Libraries.NordaVia
             return;
         }
 
-		public static void SetSelectedIndex(ComboBox control, int index)
+		public static void SetSelectedIndex(this ComboBox control, int index)
 		{
 			if (control.InvokeRequired)
 			{
@@ -357,7 +357,7 @@ namespace Jalvovio.Libraries.NordaVia
 			}
 		}
 
-		public static void NewComboBoxItems(ComboBox control, List<string> items, int newIndex = -1)
+		public static void NewComboBoxItems(this ComboBox control, List<string> items, int newIndex = -1)
 		{
 			if (control.InvokeRequired)
 			{
@@ -383,7 +383,7 @@ namespace Jalvovio.Libraries.NordaVia
 			return;
 		}
 
-		public static void SetChecked(CheckBox checkBox, bool isChecked)
+		public static void SetChecked(this CheckBox checkBox, bool isChecked)
 		{
 			if (checkBox != null)
 			{
@@ -395,7 +395,7 @@ namespace Jalvovio.Libraries.NordaVia
 		}
 
 		#region Radio Button Methods
-		public static void SetChecked(RadioButton radiButton, bool isChecked)
+		public static void SetChecked(this RadioButton radiButton, bool isChecked)
 		{
 			if (radiButton != null)
 			{
@@ -412,7 +412,7 @@ namespace Jalvovio.Libraries.NordaVia
         /// Enabled is resolved at run time on whatever object is passed, so an object without that
         /// member only fails inside the posted delegate on the UI thread.
         /// </summary>
-        public static void SetEnabledAny(Control invokeFrom, dynamic any, bool enabled)
+        public static void SetEnabledAny(this Control invokeFrom, dynamic any, bool enabled)
         {
             invokeFrom.BeginInvoke((MethodInvoker)delegate()
             {

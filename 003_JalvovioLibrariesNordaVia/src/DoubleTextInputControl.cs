@@ -8,14 +8,15 @@ namespace Jalvovio.Libraries.NordaVia
     {
         /// <summary>
         /// Note the argument order: maxVal comes before minVal, both here and in the base call.
+        /// refMaxRange and dataMaxRange are the base's maxRefVal and minRefVal, under the names callers pass.
         /// </summary>
         public DoubleTextInputControl(System.Windows.Forms.TextBox textBox = null, int decimals = 3,
                                         double maxVal = double.MaxValue, double minVal = double.MinValue,
                                         bool autoTruncate = true, string refVal = null,
-                                        ReferenceData maxRefVal = null, ReferenceData minRefVal = null,
+                                        ReferenceData refMaxRange = null, ReferenceData dataMaxRange = null,
                                         bool useToolTip = true) : base(textBox, decimals,
                                                                         maxVal, minVal, autoTruncate, refVal,
-                                                                        maxRefVal, minRefVal, useToolTip)
+                                                                        refMaxRange, dataMaxRange, useToolTip)
         { }
     }
 }

@@ -174,7 +174,7 @@ namespace Jalvovio.Libraries.NordaVia
         /// <param name="suffix">Unit to be returned, this value usually doesn't need to be used.</param>
         /// <param name="minResolution">Minimum resolution expected.</param>
         /// <returns>Returns the SiPrefixVal object with the new value and units.</returns>
-        public static SiPrefixVal ConvertToSiValue(double value, string prefix = "", string suffix = "", SiPrefixUtils.SiPrefixVal minResolution = null)
+        public static SiPrefixVal ConvertToSiValue(this double value, string prefix = "", string suffix = "", SiPrefixUtils.SiPrefixVal minResolution = null)
         {
             // When no minimum is given, anything below 1e-9 after prefix scaling is reported as
             // zero.

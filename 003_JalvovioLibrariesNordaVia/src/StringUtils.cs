@@ -9,7 +9,7 @@ namespace Jalvovio.Libraries.NordaVia
     /// <summary>
     /// Library with methods to work with string conversions
     /// </summary>
-    public class StringUtils
+    public static class StringUtils
     {
         /// <summary>
         /// Parse a double from a string
@@ -36,7 +36,7 @@ namespace Jalvovio.Libraries.NordaVia
         /// </summary>
         /// <param name="text"></param>
         /// <returns></returns>
-        public static double ParseAndGetDouble(string text) {
+        public static double ParseAndGetDouble(this string text) {
             double outValue = 0.0;
             // The parse result is ignored. Unparseable text comes back as 0, the value TryParse
             // leaves in its out parameter on failure.
@@ -130,27 +130,34 @@ namespace Jalvovio.Libraries.NordaVia
         /// Get double String representation.
         /// </summary>
         /// <param name="value"></param>
-        /// <param name="decimals"></param>
-        /// <param name="divider"></param>
+        /// <param name="NumberDecimalDigits"></param>
+        /// <param name="NumberSize">divider</param>
         /// <param name="fixedDecimals"></param>
         /// <param name="numberStyle"></param>
         /// <returns></returns>
-        public static string GetDoubleString(object value, int decimals = 0, int divider = 1, bool fixedDecimals = false, NumberStyle numberStyle = NumberStyle.PositiveAndNegative) {
+        public static string GetDoubleString(this object value, int NumberDecimalDigits = 0, double NumberSize = 1, bool fixedDecimals = false, NumberStyle numberStyle = NumberStyle.PositiveAndNegative) {
             // The digit count is the length of double.MaxValue's string form, used only as a
             // generous upper bound on integer digits.
-            Regex doubleRegex = GetMatchValueRegex(double.MaxValue.ToString().Length, decimals, numberStyle);
+            Regex doubleRegex = GetMatchValueRegex(double.MaxValue.ToString().Length, NumberDecimalDigits, numberStyle);
             // Going through dynamic lets boxed ints, floats or decimals reach the double cast. The
             // division happens before rounding, so 1234 with divider 1000 and 2 decimals gives
             // 1.23.
-            double v = Math.Round((double)(dynamic)value / divider, decimals);
+            double v = Math.Round((double)(dynamic)value / NumberSize, NumberDecimalDigits);
             // The regex trims the current-culture text to the allowed number shape, and any comma
             // separator is then normalized to a dot.
             string ret = doubleRegex.Match(v.ToString()).Value.Replace(",", ".");
             // When fixedDecimals is set, the regex result above is discarded. The "#" digits still
             // drop trailing zeros, so 1.5 with 3 decimals prints "1.5".
-            if (fixedDecimals) ret = v.ToString("0." + new string('#', decimals));
+            if (fixedDecimals) ret = v.ToString("0." + new string('#', NumberDecimalDigits));
             ret = ret.Replace(" ", "");
             return ret;
+        }
+
+        /// <summary>
+        /// Get double String representation; digitsAfter is the fixedDecimals flag.
+        /// </summary>
+        public static string GetDoubleString(this object value, int NumberDecimalDigits, bool digitsAfter) {
+            return GetDoubleString(value, NumberDecimalDigits, fixedDecimals: digitsAfter);
         }
 
         /// <summary>

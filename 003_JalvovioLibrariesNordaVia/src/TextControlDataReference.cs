@@ -6,7 +6,7 @@ namespace Jalvovio.Libraries.NordaVia
     /// Links one control's Text to a named field or property; copying in either direction is
     /// explicit and never automatic.
     /// </summary>
-    public class TextControlDataReference
+    public class TextControlDataReference : IControlReference
     {
         public Control ctrl;
         public ReferenceData ReferenceData;
@@ -14,15 +14,18 @@ namespace Jalvovio.Libraries.NordaVia
         public TextControlDataReference(Control ctrl, object dataClass, string dataName)
         {
             this.ctrl = ctrl;
+            Control = ctrl;
             ReferenceData = new ReferenceData(dataClass, dataName);
         }
 
         public void SetTextToData()
         {
-            // A member that is not a string comes back as null through "as", so the control text
-            // is cleared.
-            ctrl.Text = ReferenceData.GetValue() as string;
+            ctrl.Text = ReferenceData.GetValue()?.ToString();
         }
+
+        public override void Clear() { Control.Text = ""; }
+        public override void SetRefValueFromControl() { SetDataToText(); }
+        public override void SetControlValFromRef() { SetTextToData(); }
 
         public void SetDataToText()
         {
@@ -31,7 +34,7 @@ namespace Jalvovio.Libraries.NordaVia
         }
     }
 
-    public class LabelDataReference
+    public class LabelDataReference : IControlReference
     {
         public Label lbl;
         public ReferenceData ReferenceData;
@@ -39,13 +42,18 @@ namespace Jalvovio.Libraries.NordaVia
         public LabelDataReference(Label lbl, object dataClass, string dataName)
         {
             this.lbl = lbl;
+            Control = lbl;
             ReferenceData = new ReferenceData(dataClass, dataName);
         }
 
         public void SetTextToData()
         {
-            lbl.Text = ReferenceData.GetValue() as string;
+            lbl.Text = ReferenceData.GetValue()?.ToString();
         }
+
+        public override void Clear() { Control.Text = ""; }
+        public override void SetRefValueFromControl() { SetDataToText(); }
+        public override void SetControlValFromRef() { SetTextToData(); }
 
         public void SetDataToText()
         {
@@ -56,7 +64,7 @@ namespace Jalvovio.Libraries.NordaVia
     /// <summary>
     /// Same pattern as the control version, typed to TextBox.
     /// </summary>
-    public class TextBoxDataReference
+    public class TextBoxDataReference : IControlReference
     {
         public TextBox TxtBox; 
         public ReferenceData ReferenceData;
@@ -64,13 +72,18 @@ namespace Jalvovio.Libraries.NordaVia
         public TextBoxDataReference(TextBox txt, object dataClass, string dataName)
         {
             TxtBox = txt;
+            Control = txt;
             ReferenceData = new ReferenceData(dataClass, dataName);
         }
 
         public void SetTextToData()
         {
-            TxtBox.Text = ReferenceData.GetValue() as string;
+            TxtBox.Text = ReferenceData.GetValue()?.ToString();
         }
+
+        public override void Clear() { Control.Text = ""; }
+        public override void SetRefValueFromControl() { SetDataToText(); }
+        public override void SetControlValFromRef() { SetTextToData(); }
 
         public void SetDataToText()
         {

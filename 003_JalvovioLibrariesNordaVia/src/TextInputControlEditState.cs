@@ -12,6 +12,12 @@ namespace Jalvovio.Libraries.NordaVia
         OUT_OF_RANGE,
         IS_DUPLICATE,
         UPDATE,
-        CLEAR_ALL
+        CLEAR_ALL,
+        cancel,
+        Dirty = CHANGED, EditChange = CHANGED, changed = CHANGED, Changed = CHANGED, UnwrittenData = CHANGED,
+        outOfRange = OUT_OF_RANGE, UserInputError = OUT_OF_RANGE, DataValidationFailed = OUT_OF_RANGE,
+        saved = OK, Normal = OK, VALUE_VALID = OK,
+        update = UPDATE,
+        sync = CLEAR_ALL, CLEARED = CLEAR_ALL
     };
 }

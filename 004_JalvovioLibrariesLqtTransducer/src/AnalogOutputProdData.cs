@@ -71,7 +71,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 		}
 
 		#region Defining indexer for foreach support
-		public IEnumerator GetEnumerator()
+		public IEnumerator<AnalogOutputProdConfig> GetEnumerator()
 		{
 			return this.outputs.GetEnumerator();
 		}

@@ -69,6 +69,11 @@ namespace Jalvovio.Libraries.LqtTransducer
 			// This enumerates a snapshot of the six outputs taken at the time of the call.
 			return this.outputs.GetEnumerator();
 		}
+
+		public void ForEach(Action<AnalogOutputUserSettings> action)
+		{
+			this.outputs.ForEach(action);
+		}
 		#endregion
 
 		[Serializable]

@@ -1,6 +1,5 @@
 using Jalvovio.Libraries.LqtCommunication;
 using System.Collections.Generic;
-using Jalvovio.Libraries.LqtPacketProcessing;
 using System;
 
 namespace Jalvovio.Libraries.LqtTransducer {

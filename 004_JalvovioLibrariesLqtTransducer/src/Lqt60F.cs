@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Net;
 using System.Text.RegularExpressions;
-using Jalvovio.Libraries.DevTools;
-using Jalvovio.Libraries.LqtCmc;
 using Jalvovio.Libraries.NordaVia;
 using Jalvovio.Libraries.LqtCommunication;
-using Jalvovio.Libraries.LqtTOF;
 using Jalvovio.Libraries.LqtTransducer.Transducers;
 
 namespace Jalvovio.Libraries.LqtTransducer
@@ -859,7 +856,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                         // With the default enclosure, or on LT10, the flag byte comes before the
                         // data value. Otherwise it comes after. ExtractData applies the same test,
                         // so a write and a read agree.
-                        if ((SingleTransducer.Instance.Transducer.Enclosure == default(Enclosures)) || SingleTransducer.Instance.Transducer.ToString() == "LT10")
+                        if ((SingleTransducer.Instance.Transducer.Enclosure == default(TransducerEnclosure)) || SingleTransducer.Instance.Transducer.ToString() == "LT10")
                         {
                             temp.Add(Convert.ToByte(Data.ProdData.AnalogOutputs[i].Calibration.UseDataValue));
                             temp.AddRange(BitConverterUtils.Int32ToBytes(Convert.ToInt32(Data.ProdData.AnalogOutputs[i].Calibration.DataValue),true));
@@ -901,7 +898,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                             else 
                                 return;
 
-                            if ((SingleTransducer.Instance.Transducer.Enclosure == default(Enclosures)) || SingleTransducer.Instance.Transducer.ToString() == "LT10")
+                            if ((SingleTransducer.Instance.Transducer.Enclosure == default(TransducerEnclosure)) || SingleTransducer.Instance.Transducer.ToString() == "LT10")
                             {
                                 if (array.Length >= startIndex + 3 *4 +        1*1 )
                                     Data.ProdData.AnalogOutputs[i].Calibration.UseDataValue = Convert.ToBoolean(array[startIndex + 3 * 4 + 0]);

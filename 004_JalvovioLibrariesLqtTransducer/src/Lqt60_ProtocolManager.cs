@@ -488,7 +488,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                                 if (f != null && f.GetType() == typeof(Button))
                                 {
                                     var but = (Button)f;
-                                    if (SingleTransducer.Instance.Transducer.ConnectionStatus == CommStatus.connect_success)
+                                    if (SingleTransducer.Instance.Transducer.ConnectionStatus == Transducer.ConnectionStates.Connected)
                                     {
                                         but.PerformClick();
                                     }

@@ -10,6 +10,11 @@ namespace Jalvovio.Libraries.LqtTransducer
     [Serializable]
     public class MeasuredDataLPowerFactor : MeasuredDataPowerFactors
     {
+        public MeasuredDataLPowerFactor(MeasuredDataIds id)
+            : base(id)
+        {
+        }
+
         #region Analog Output
 
         public override List<string> DefaultAnalogInpVals

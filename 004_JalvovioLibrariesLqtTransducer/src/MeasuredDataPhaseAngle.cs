@@ -7,6 +7,11 @@ namespace Jalvovio.Libraries.LqtTransducer
     [Serializable]
     public class MeasuredDataPhaseAngle : MeasuredData
     {
+        public MeasuredDataPhaseAngle(MeasuredDataIds id, double max, double min)
+            : base(id, "0", "", "", 1, 1, max, min)
+        {
+        }
+
         #region Range Methods
 
         /// <summary>

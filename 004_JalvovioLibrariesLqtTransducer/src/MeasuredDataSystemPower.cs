@@ -1,7 +1,6 @@
 using System;
 
 using Jalvovio.Libraries.NordaVia;
-using Jalvovio.Libraries.LqtCmc;
 
 namespace Jalvovio.Libraries.LqtTransducer
 {

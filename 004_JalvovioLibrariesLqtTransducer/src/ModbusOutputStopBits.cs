@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Jalvovio.Libraries.Common;
 
 namespace Jalvovio.Libraries.LqtTransducer
 {

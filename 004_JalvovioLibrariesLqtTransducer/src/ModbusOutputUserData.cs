@@ -60,21 +60,21 @@ namespace Jalvovio.Libraries.LqtTransducer
 		public ModbusOutputStopBits StopBits
 		{
 			get { return stopBits; }
-			set { stopBits = Enum.IsDefined(typeof(ModbusOutputStopBits), value) ? value : ModbusOutputStopBits.One; }
+			set { stopBits = Enum.IsDefined(typeof(ModbusOutputStopBits), value) ? value : ModbusOutputStopBits.Bits_1; }
 		}
 
 		private ModbusOutputProtocol map;
 		public ModbusOutputProtocol Map
 		{
 			get { return map; }
-			set { map = Enum.IsDefined(typeof(ModbusOutputProtocol), value) ? value : ModbusOutputProtocol.Half; }
+			set { map = Enum.IsDefined(typeof(ModbusOutputProtocol), value) ? value : ModbusOutputProtocol.InputMap000; }
 		}
 
 		private ModbusOutputMode mode;
 		public ModbusOutputMode Mode
 		{
 			get { return mode; }
-			set { mode = Enum.IsDefined(typeof(ModbusOutputMode), value) ? value : ModbusOutputMode.Manual; }
+			set { mode = Enum.IsDefined(typeof(ModbusOutputMode), value) ? value : ModbusOutputMode.RTU; }
 		}
 	}
 }

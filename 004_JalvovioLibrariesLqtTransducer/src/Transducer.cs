@@ -245,7 +245,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         protected virtual void commConnectionChanged(CommConnectionStatus status)
         {
             // On disconnect the monitor thread flag is cleared so the monitoring loop can stop.
-            if (status == CommConnectionStatus.Disconnected)
+            if (status == CommConnectionStatus.Closed)
             {
                 setConnectionState(ConnectionStates.Disconnected);
                 RunMonitorThread = false;

@@ -1,7 +1,3 @@
-using LqtCmc;
-using LqtCmn;
-using LqtPdn;
-using LqtTdr;
 using Microsoft.Win32;
 using System;
 using System.Drawing;

@@ -4,12 +4,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Evdaria.Utility;
-using Evdaria.Pdn;
-using Evdaria.Cmc;
-using Evdaria.Cmc.TdrItf;
-using Evdaria.Tdr;
-using Evdaria.Cmn;
 
 #endregion
 

@@ -5,13 +5,8 @@ using System.Drawing;
 using System.IO;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using LqtCmn;
-using LqtTdr;
 
-using LqtPdn;
-using LqtCmc;
 
-using LqtCmc.Pamx;
 
 namespace ConfigLQT
 {

@@ -1,4 +1,4 @@
-namespace ConfigSOLBELIX
+namespace ConfigLQT
 {
     public partial class MainForm : System.Windows.Forms.Form
     {

@@ -1,6 +1,5 @@
-using Jalvovio.Libraries.SolbelixTransducer;
 using Jalvovio.Libraries.NordaVia;
-namespace ConfigSOLBELIX {
+namespace ConfigLQT {
   /// <summary>
   /// Description of MainForm.
   /// </summary>
@@ -465,8 +464,8 @@ namespace ConfigSOLBELIX {
       this.tabPageModbusGeneralDescription.UseVisualStyleBackColor = true;
       // pictureBoxModbusGeneralInfo
       this.pictureBoxModbusGeneralInfo.Dock = System.Windows.Forms.DockStyle.Top;
-      this.pictureBoxModbusGeneralInfo.Image = global::ConfigSOLBELIX.Properties.Resources.Picture_001engModbusDescr;
-      this.pictureBoxModbusGeneralInfo.InitialImage = global::ConfigSOLBELIX.Properties.Resources.Picture_001engModbusDescr;
+      this.pictureBoxModbusGeneralInfo.Image = global::ConfigLQT.Properties.Resources.Picture_001engModbusDescr;
+      this.pictureBoxModbusGeneralInfo.InitialImage = global::ConfigLQT.Properties.Resources.Picture_001engModbusDescr;
       this.pictureBoxModbusGeneralInfo.Location = new System.Drawing.Point(3, 3);
       this.pictureBoxModbusGeneralInfo.Name = "pictureBoxModbusGeneralInfo";
       this.pictureBoxModbusGeneralInfo.Size = new System.Drawing.Size(649, 779);
@@ -559,7 +558,7 @@ namespace ConfigSOLBELIX {
       this.txtAnybusAddress.TabIndex = 0;
       // ucProfibusProcDataSet
       this.ucProfibusProcDataSet.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
-      this.ucProfibusProcDataSet.DataSet = ((Jalvovio.Libraries.SolbelixTransducer.AnybusOutputUserData.AnybusProcessDataSet)(resources.GetObject("ucProfibusProcDataSet.DataSet")));
+      this.ucProfibusProcDataSet.DataSet = ((Jalvovio.Libraries.LqtTransducer.AnybusOutputUserData.AnybusProcessDataSet)(resources.GetObject("ucProfibusProcDataSet.DataSet")));
       this.ucProfibusProcDataSet.Location = new System.Drawing.Point(0, 69);
       this.ucProfibusProcDataSet.Margin = new System.Windows.Forms.Padding(0);
       this.ucProfibusProcDataSet.Name = "ucProfibusProcDataSet";
@@ -624,7 +623,7 @@ namespace ConfigSOLBELIX {
       this.lpProfinetLeft.TabIndex = 2;
       // ucProfinetProcDataSet
       this.ucProfinetProcDataSet.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
-      this.ucProfinetProcDataSet.DataSet = ((Jalvovio.Libraries.SolbelixTransducer.AnybusOutputUserData.AnybusProcessDataSet)(resources.GetObject("ucProfinetProcDataSet.DataSet")));
+      this.ucProfinetProcDataSet.DataSet = ((Jalvovio.Libraries.LqtTransducer.AnybusOutputUserData.AnybusProcessDataSet)(resources.GetObject("ucProfinetProcDataSet.DataSet")));
       this.ucProfinetProcDataSet.Location = new System.Drawing.Point(0, 34);
       this.ucProfinetProcDataSet.Margin = new System.Windows.Forms.Padding(0, 34, 0, 0);
       this.ucProfinetProcDataSet.Name = "ucProfinetProcDataSet";

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using System;
 using System.Drawing;
 
-namespace ConfigSOLBELIX
+namespace ConfigLQT
 {
     public partial class MainForm
     {

@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Jalvovio.Libraries.NordaVia;
-using Jalvovio.Libraries.SolbelixCom;
 using static Jalvovio.Libraries.NordaVia.LanguageControl;
 
-namespace Jalvovio.Libraries.SolbelixTransducer
+namespace Jalvovio.Libraries.LqtTransducer
 {
     public sealed class AnalogOutputs
     {
@@ -906,7 +905,7 @@ namespace Jalvovio.Libraries.SolbelixTransducer
                 // On the first binding of a disconnected wallmount device, the reload is skipped
                 // once, so stored points are not overwritten with defaults. The flag is shared by
                 // all six outputs, so only the first output to bind skips.
-                if (SingleTransducer.Instance.Transducer != null && SingleTransducer.Instance.Transducer.ConnectionStatus == Io.TransducerConnectionStatusEnum.Disconnected && SingleTransducer.Instance.Transducer.Enclosure == Enclosure.Wallmount && AnalogOutputs.Instance.bFirstTimeInLTAnalogtab)
+                if (SingleTransducer.Instance.Transducer != null && SingleTransducer.Instance.Transducer.ConnectionStatus == Transducer.ConnectionStates.Disconnected && SingleTransducer.Instance.Transducer.Enclosure == TransducerEnclosure.LT10 && AnalogOutputs.Instance.bFirstTimeInLTAnalogtab)
                 {
                     AnalogOutputs.Instance.bFirstTimeInLTAnalogtab = false;
                     return;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Jalvovio.Libraries.NordaVia;
 
 
-namespace Jalvovio.Libraries.SolbelixTransducer
+namespace Jalvovio.Libraries.LqtTransducer
 {
     /// <summary>
     /// Single shared instance holding the two output tabs and the turnover and power labels.
@@ -409,7 +409,7 @@ namespace Jalvovio.Libraries.SolbelixTransducer
                 // the primary side, which is shown as 1 kWh/imp once the SI prefix is split off.
                 var pulsesPerHourPrimaryWh_VarH_Ratio = SiPrefixUtils.ConvertToSiValue(SingleTransducer.Instance.Transducer.Data.GetTurnoverVTxCT / (freqInputVal / 1000.0), "", "");
 
-                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.Watts)
+                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.ActiveEnergyP)
                 {
                     ControlAccessMethods.SetText(lblPulseFreqSuffix, "imp/kWh" + " " + LanguageControl.Translations.Secondary);
                 }
@@ -422,7 +422,7 @@ namespace Jalvovio.Libraries.SolbelixTransducer
                 ControlAccessMethods.SetText(lblPulsePerH, StringUtils.GetDoubleString(pulsesPerHour, 1, 1, false));
                 ControlAccessMethods.SetText(lblPulsePerHSuffix, "imp/h ");
 
-                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.Watts)
+                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.ActiveEnergyP)
                 {
                     ControlAccessMethods.SetText(lblPulseValSuffix, pulsesPerHourPrimaryWh_VarH_Ratio.Prefix + "Wh/imp" + " " + LanguageControl.Translations.Primary);
                 }
@@ -434,7 +434,7 @@ namespace Jalvovio.Libraries.SolbelixTransducer
                 ControlAccessMethods.SetText(lblPulseVal, StringUtils.GetDoubleString(pulsesPerHourPrimaryWh_VarH_Ratio.Value, 3, 1, false));
 
 
-                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.Watts)
+                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.ActiveEnergyP)
                 {
                     ControlAccessMethods.SetText(lblPulseValInvSuffix, "imp/" + pulsesPerHourPrimaryWh_VarH_Ratio.Prefix + "Wh" + " " + LanguageControl.Translations.Primary);
                 }
@@ -496,7 +496,7 @@ namespace Jalvovio.Libraries.SolbelixTransducer
                 // The code is built from three parts: E, then P for watts or Q otherwise, then +
                 // for exported or - otherwise. For example, exported active energy gives "EP+".
                 string retValue = "E";
-                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.Watts)
+                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.ActiveEnergyP)
                 {
                     retValue = retValue + "P";
                 }
@@ -522,7 +522,7 @@ namespace Jalvovio.Libraries.SolbelixTransducer
                 var infoLH = SiPrefixUtils.ConvertToSiValue(SingleTransducer.Instance.Transducer.Data.GetPrimPowerToTD, "", "", null);
                 retValue = retValue + StringUtils.GetDoubleString(infoLH.Value, 3, 1, false);
 
-                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.Watts)
+                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.ActiveEnergyP)
                 {
                     retValue = retValue + " " + infoLH.Prefix + "W";
                 }
@@ -539,7 +539,7 @@ namespace Jalvovio.Libraries.SolbelixTransducer
                 string retValue = "0 ... ";
                 var infoLH = SiPrefixUtils.ConvertToSiValue(SingleTransducer.Instance.Transducer.Data.GetSecPowerToTD, "", "", null);
                 retValue = retValue + StringUtils.GetDoubleString(infoLH.Value, 3, 1, false);
-                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.Watts)
+                if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.ActiveEnergyP)
                 {
                     retValue = retValue + " " + infoLH.Prefix + "W";
                 }
