@@ -1195,8 +1195,8 @@ namespace Jalvovio.Libraries.LqtTransducer
                         for (Int32 i = 0; i < 2; ++i)
                         {
                             pack.AddRange(BitConverterUtils.Int32ToBytes((Int32)(StringUtils.ParseAndGetDouble(Data.ProdData.AnalogOutputs[j + i].DeviceConfig.Accuracy) * 65536.0)));
-                            pack.AddRange(BitConverterUtils.Int32ToBytes((Int32)(StringUtils.ParseAndGetDouble(Data.ProdData.AnalogOutputs[j + i].DeviceConfig.MaxLoad) * 65536.0)));
                             pack.AddRange(BitConverterUtils.Int32ToBytes((Int32)(StringUtils.ParseAndGetDouble(Data.ProdData.AnalogOutputs[j + i].DeviceConfig.NominalRange) * 65536.0)));
+                            pack.AddRange(BitConverterUtils.Int32ToBytes((Int32)(StringUtils.ParseAndGetDouble(Data.ProdData.AnalogOutputs[j + i].DeviceConfig.MaxLoad) * 65536.0)));
                             pack.AddRange(StringUtils.GetBytes(Data.ProdData.AnalogOutputs[j + i].DeviceConfig.Unit.ToString().PadRight(2)));
                             pack.AddRange(StringUtils.GetBytes(Data.ProdData.AnalogOutputs[j + i].DeviceConfig.Polarity.ToString().PadRight(2)));
                         }

@@ -1056,8 +1056,8 @@ namespace Jalvovio.Libraries.LqtTransducer
                     {
                         // A value of 0.5 is sent as 32768 (0.5 × 65536).
                         temp.AddRange(BitConverterUtils.Int32ToBytes((int)(StringUtils.ParseAndGetDouble(Data.ProdData.AnalogOutputs[i].DeviceConfig.Accuracy) * (1 << 16)),true));
-                        temp.AddRange(BitConverterUtils.Int32ToBytes((int)(StringUtils.ParseAndGetDouble(Data.ProdData.AnalogOutputs[i].DeviceConfig.MaxLoad) * (1 << 16)),true));
                         temp.AddRange(BitConverterUtils.Int32ToBytes((int)(StringUtils.ParseAndGetDouble(Data.ProdData.AnalogOutputs[i].DeviceConfig.NominalRange) * (1 << 16)),true));
+                        temp.AddRange(BitConverterUtils.Int32ToBytes((int)(StringUtils.ParseAndGetDouble(Data.ProdData.AnalogOutputs[i].DeviceConfig.MaxLoad) * (1 << 16)),true));
                         temp.AddRange(StringUtils.GetBytes(Data.ProdData.AnalogOutputs[i].DeviceConfig.Unit.ToString().PadRight(2)));
                         temp.AddRange(StringUtils.GetBytes(Data.ProdData.AnalogOutputs[i].DeviceConfig.Polarity.ToString().PadRight(2)));
                     }
@@ -1073,8 +1073,6 @@ namespace Jalvovio.Libraries.LqtTransducer
                         for (int i = 0; i < 6; i++)
                         {
                             int startIndex = i * (4 * 4);
-                            // The read order here is Accuracy, NominalRange, MaxLoad, by offset.
-                            // PackData writes Accuracy, MaxLoad, NominalRange.
                             Data.ProdData.AnalogOutputs[i].DeviceConfig.Accuracy = StringUtils.GetDoubleString(BitConverter.ToInt32(array, startIndex), 4, 1 << 16);
                             Data.ProdData.AnalogOutputs[i].DeviceConfig.NominalRange = StringUtils.GetDoubleString(BitConverter.ToInt32(array, startIndex + 4), 4, 1 << 16);
                             Data.ProdData.AnalogOutputs[i].DeviceConfig.MaxLoad = StringUtils.GetDoubleString(BitConverter.ToInt32(array, startIndex + 8), 4, 1 << 16);
@@ -1577,7 +1575,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                 public override void ExtractData(TransducerData Data, byte[] array)
                 {
-                    if (array.Length >= 32)
+                    if (array.Length >= 34)
                     {
                         for (int i = 0; i < 2; i++)
                         {
@@ -2298,7 +2296,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                 public override void ExtractData(TransducerData Data, byte[] array)
                 {
                     var count = array[0] * 5;
-                    if (array.Length >= count + 1)
+                    if (array.Length >= count + 2)
                     {
                         for (int i = 1; i + 4 <= count; i += 5)
                         {
