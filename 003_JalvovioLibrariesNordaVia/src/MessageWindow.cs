@@ -311,7 +311,15 @@ namespace Jalvovio.Libraries.NordaVia
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            ChangeToMessageOnlyWindow();
+            // Where user32 is missing (Mono) the window cannot register and plug messages never come.
+            try
+            {
+                ChangeToMessageOnlyWindow();
+            }
+            catch (Exception exc) when (exc is EntryPointNotFoundException || exc is DllNotFoundException)
+            {
+                TraceWriter.Warning("Device change messages unavailable: " + exc.Message);
+            }
         }
         /// <summary>
         /// Registers for the device-interface class and then reparents the window under

@@ -36,7 +36,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         protected override FirmwareUpgradeInfo upgradeFileInfo
         { get { return new FirmwareUpgradeInfo { FileNameContains = "FWF205UV", MinVersion = 0.0, MaxVersion = 1.49 }; } }
 
-        public Lqt60(ILqtCommunication communicationInterface = null) : base(communicationInterface)
+        public Lqt60(ILqtCommunication communicationInterface = null) : base(communicationInterface ?? defaultComm)
         {
             // The parser must be created and its lookup tables registered before any data arrives.
             // The receive and connection events are hooked last, once everything they touch

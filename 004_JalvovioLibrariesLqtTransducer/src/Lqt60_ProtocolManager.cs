@@ -199,7 +199,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                 this.SendDataLength = (ushort)(data.Length + PACKET_INFO_LENGTH - 2);
                 this.Id = (ushort)id;
                 this.rxId = (ushort)rxId;
-                this.MsgType = msgType;
+                this.MsgType = this.SentMsgType = msgType;
                 this.RequiresAck = requiresAck;
                 this.AckTimeoutMs = ackTimeoutMs;
 
@@ -247,6 +247,12 @@ namespace Jalvovio.Libraries.LqtTransducer
             /// Gets packet id of the message.
             /// </summary>
             public ushort MsgType { get; set; }
+
+            /// <summary>
+            /// Message id written in the header; for a load-all-settings request MsgType holds the
+            /// inner id instead.
+            /// </summary>
+            public ushort SentMsgType { get; private set; }
 
             /// <summary>
             /// Gets all the data simply to send.
@@ -501,7 +507,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                     // The resend is a new packet with a new transmit number and a fixed 1000 ms
                     // timeout. addToList is false so that it replaces the head in place and does
                     // not go to the end of the queue.
-                    var sendAgain = (DataPacket)this.createPacket(p.MsgType, p.UnPackedData.ToArray(), true, 1000, true, false)[0];
+                    var sendAgain = (DataPacket)this.createPacket(p.SentMsgType, p.UnPackedData.ToArray(), true, 1000, true, false)[0];
                     sendAgain.Attempts = p.Attempts;
                     packetSendList[0] = sendAgain;
                 }

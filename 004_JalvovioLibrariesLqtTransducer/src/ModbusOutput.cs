@@ -234,6 +234,21 @@ namespace Jalvovio.Libraries.LqtTransducer
         }
 
         /// <summary>
+        /// Gets the combo box index of the stored protocol: its position in this model's protocol
+        /// array, the list getProtocolTexts fills the combo box from (-1 when not listed).
+        /// </summary>
+        private int getProtocolIndex()
+        {
+            var protocols = protocolDeviceNameLut["Default"];
+            if (protocolDeviceNameLut.Keys.Contains(this.deviceModel))
+            {
+                protocols = protocolDeviceNameLut[this.deviceModel];
+            }
+
+            return protocols.ToList().IndexOf(userOutput.Map);
+        }
+
+        /// <summary>
         /// Removes all events for initilisation if components need to be removed.
         /// </summary>
         private void removeAllEvents()
@@ -330,10 +345,7 @@ namespace Jalvovio.Libraries.LqtTransducer
             cbMode.SetSelectedIndex((int)userOutput.Mode);
             cbParity.SetSelectedIndex((int)userOutput.Parity);
             cbStopbits.SetSelectedIndex((int)userOutput.StopBits);
-            // The stored Map enum value is used as the combo box index. This only lines up with
-            // the list from getProtocolTexts when the model's protocol array lists the enum values
-            // in their own order from zero.
-            cbProtocol.SetSelectedIndex((int)userOutput.Map);
+            cbProtocol.SetSelectedIndex(getProtocolIndex());
 
             loadMappingPicture();
             UpdateReferenceValues();
@@ -350,7 +362,7 @@ namespace Jalvovio.Libraries.LqtTransducer
             lblAddress.SetText(LanguageControl.Translations.MB_SlaveID);
             // Combo box lists are rebuilt with the current language's texts, and the stored value
             // is passed in as the selection.
-            cbProtocol.NewComboBoxItems(this.getProtocolTexts(), (int)userOutput.Map);
+            cbProtocol.NewComboBoxItems(this.getProtocolTexts(), getProtocolIndex());
             lblProtocol.SetText(LanguageControl.Translations.MB_Mapping);
             cbMode.NewComboBoxItems(this.getOutputModeTexts(), (int)userOutput.Mode);
             lblMode.SetText(LanguageControl.Translations.MB_Mode);

@@ -547,7 +547,7 @@ namespace Jalvovio.Libraries.LqtTransducer {
             get {
                 // The primary maximum is the secondary maximum scaled by the primary-to-secondary
                 // ratio, reported with the user's primary prefix.
-                return new SiPrefixUtils.SiPrefixVal(data.GetAcInputMaxVolt * data.GetAcPrimBySecVolt, data.UserData.AcInputs.Voltage.PrimarySuffix.ToString(), Suffix);
+                return new SiPrefixUtils.SiPrefixVal(data.GetAcInputMaxVolt * data.GetAcPrimBySecVolt, Suffix, SiPrefixUtils.GetPrefixSymbol(SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Voltage.PrimarySuffix.ToString())));
             }
         }
 
@@ -614,7 +614,7 @@ namespace Jalvovio.Libraries.LqtTransducer {
                 if (displayMode == DisplayDataModes.Primary) {
                     // In primary mode the nominal current range uses the primary prefix read here.
                     // Every other mode uses the secondary nominal range.
-                    return SiPrefixUtils.ConvertToSiValue(data.GetAcPrimCurr, data.UserData.AcInputs.Voltage.PrimarySuffix.ToString(), Suffix);
+                    return SiPrefixUtils.ConvertToSiValue(data.GetAcPrimCurr, data.UserData.AcInputs.Current.PrimarySuffix.ToString(), Suffix);
                 } else {
                     return GetSecondaryNominalRange;
                 }
@@ -658,7 +658,7 @@ namespace Jalvovio.Libraries.LqtTransducer {
 
         public override SiPrefixUtils.SiPrefixVal GetPrimaryMaxRange {
             get {
-                return new SiPrefixUtils.SiPrefixVal(data.GetAcInputMaxCurr * data.GetAcPrimBySecCurr, data.UserData.AcInputs.Current.PrimarySuffix.ToString(), Suffix);
+                return new SiPrefixUtils.SiPrefixVal(data.GetAcInputMaxCurr * data.GetAcPrimBySecCurr, Suffix, SiPrefixUtils.GetPrefixSymbol(SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Current.PrimarySuffix.ToString())));
             }
         }
 

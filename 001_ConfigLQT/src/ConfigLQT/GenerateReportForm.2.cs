@@ -186,8 +186,8 @@ namespace ConfigLQT
 
             // Table Header
             if (Jalvovio.Libraries.LqtTransducer.SingleTransducer.Instance.Transducer.Data.ProdData.AnalogOutputs.AnyAvailable ||
-                Jalvovio.Libraries.LqtTransducer.SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.Null ||
-                Jalvovio.Libraries.LqtTransducer.SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.Null)
+                Jalvovio.Libraries.LqtTransducer.SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA ||
+                Jalvovio.Libraries.LqtTransducer.SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA)
             {
                 // The quantity column has no heading, so the label and quantity columns share the
                 // "output" heading.
@@ -273,7 +273,7 @@ namespace ConfigLQT
 
 
             // Table - digital 1
-            if (Jalvovio.Libraries.LqtTransducer.SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.Null)
+            if (Jalvovio.Libraries.LqtTransducer.SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA)
             {
                 g.DrawString("D1", f4, Brushes.Black, x1 + 2, y1 + rows * lineSegment);
                 g.DrawString(tbQuantityD1.Text, f4, Brushes.Black, x1 + widthCol1 + 1, y1 + rows * lineSegment);
@@ -284,7 +284,7 @@ namespace ConfigLQT
             }
 
             // Table - digital 2
-            if (Jalvovio.Libraries.LqtTransducer.SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.Null)
+            if (Jalvovio.Libraries.LqtTransducer.SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA)
             {
                 g.DrawString("D2", f4, Brushes.Black, x1 + 2, y1 + rows * lineSegment);
                 g.DrawString(tbQuantityD2.Text, f4, Brushes.Black, x1 + widthCol1 + 1, y1 + rows * lineSegment);
@@ -612,8 +612,8 @@ namespace ConfigLQT
                 g.DrawString(tbOutputA2.Text, f1, Brushes.Black, width4, y1 + 5 * width_aux);
             }
             else if (// if transducer has digital outputs 1 or 2
-                SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.Null ||
-                SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.Null)
+                SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA ||
+                SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA)
             {
                 // digital output 1  (en471-0)
                 g.DrawString(lblD1.Text, f1, Brushes.Black, width1, y1 + 4 * width_aux);

@@ -85,9 +85,9 @@ namespace ConfigLQT
 
             // The label names voltage for HART and current for FF_PA; any other connection type
             // gets no row captions, though the values are still drawn.
-            if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.HART)
+            if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22)
             {
-                if (AO1.GetDataType == MeasuredDataIds.HARTPV)
+                if (AO1.GetDataType == MeasuredDataIds.F)
                 {
                     g.DrawString("U pri./sec.", fontHeaderL, Brushes.Black, x1, y0 + 1 * lineOffset);
                     g.DrawString("Meas. range", fontHeaderL, Brushes.Black, x1, y0 + 2 * lineOffset);
@@ -98,9 +98,9 @@ namespace ConfigLQT
                     g.DrawString("U secondary", fontHeaderL, Brushes.Black, x1, y0 + 2 * lineOffset);
                 }
             }
-            else if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.FF_PA)
+            else if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21)
             {
-                if (AO1.GetDataType == MeasuredDataIds.HARTPV)
+                if (AO1.GetDataType == MeasuredDataIds.F)
                 {
                     g.DrawString("I pri./sec.", fontHeaderL, Brushes.Black, x1, y0 + 1 * lineOffset);
                     g.DrawString("Meas. range", fontHeaderL, Brushes.Black, x1, y0 + 2 * lineOffset);
@@ -114,13 +114,13 @@ namespace ConfigLQT
 
             // With HART PV output, row one shows the primary/secondary pair and row two the
             // measuring range; otherwise each row shows a single value.
-            if (AO1.GetDataType == MeasuredDataIds.HARTPV)
+            if (AO1.GetDataType == MeasuredDataIds.F)
             {
-                if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.HART)
+                if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22)
                 {
                     g.DrawString(tbPrimaryU.Text + "/" + tbSecondaryU.Text, fontS, Brushes.Black, x2, y0 + 1 * lineOffset);
                 }
-                else if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.FF_PA)
+                else if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21)
                 {
                     g.DrawString(tbPrimaryI.Text + "/" + tbSecondaryI.Text, fontS, Brushes.Black, x2, y0 + 1 * lineOffset);
                 }

@@ -106,8 +106,8 @@ namespace ConfigLQT
                 g.DrawString(grtransducerdata.ProdData.AnalogOutputs.Output1.MinRange.ToString() +"..."+ grtransducerdata.ProdData.AnalogOutputs.Output1.MaxRange.ToString() +" "+grtransducerdata.ProdData.AnalogOutputs.Output1.DeviceConfig.Unit.ToString(), font_10, Brushes.Black, left + spaceBTwBlocks, top + (DH_a * fp));
                 fp = fp + 1;
             }
-            if (!((SingleTransducer.Instance.TdProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.Unsupported)
-                && (SingleTransducer.Instance.TdProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.Unsupported)))
+            if (!((SingleTransducer.Instance.TdProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)
+                && (SingleTransducer.Instance.TdProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)))
             {
                 g.DrawString(LanguageControl.Translations.BinaryOutputs+":", font_10, Brushes.Black, left + DH_h, top + (DH_a * fp));
                 g.DrawString(BinaryOutputs.Instance.BO1.getRelayDescription(), font_10, Brushes.Black, left + spaceBTwBlocks, top + (DH_a * fp));
@@ -166,7 +166,7 @@ namespace ConfigLQT
 
             // The input system row is left out for open-type enclosures, so in that case the right
             // column is one row shorter.
-            if (SingleTransducer.Instance.Transducer.Enclosure != TransducerEnclosure.OpenType)
+            if (SingleTransducer.Instance.Transducer.Enclosure != TransducerEnclosure.LT10)
             {
                 g.DrawString(LanguageControl.Translations.InputSystem, font_10, Brushes.Black, left + DH_h, top + (DH_a * fp));
                 g.DrawString(this.grtransducerdata.ProdData.DeviceData.Config.SystemConnectionDesc, font_10, Brushes.Black, left + DH_w, top + (DH_a * fp));
@@ -390,8 +390,8 @@ namespace ConfigLQT
             // Binary output  
             // ---------------------------------------
             if (!(
-                  (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.Unsupported)
-                  && (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType == BinaryOutputProdData.BinaryOutputTypes.Unsupported)))
+                  (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)
+                  && (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)))
             {
                 DH_a = 6;
                 DH_h = 10;
@@ -427,7 +427,7 @@ namespace ConfigLQT
                 g.DrawString(LanguageControl.Translations.Primary, font_10b, Brushes.Black, left + DH_w + 1, top + (DH_a * 0));
                 g.DrawString(LanguageControl.Translations.Secondary, font_10b, Brushes.Black, left + spaceBTwCol1nCol2 + 1, top + (DH_a * 0));
                 g.DrawString(LanguageControl.Translations.OutputValue, font_10b, Brushes.Black, left + spaceBTwCol3nCol4 + 1, top + (DH_a * 0));
-                if (!((SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.Unsupported)))
+                if (!((SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)))
                 {
                     g.DrawString("D1", font_10, Brushes.Black, left + 2, top + (DH_a * 1));
                     g.DrawString(this.tbQuantityD1.Text, font_10, Brushes.Black, left + DH_h + 2, top + (DH_a * 1));
@@ -435,7 +435,7 @@ namespace ConfigLQT
                     g.DrawString(this.tbSecondaryD1.Text, font_10, Brushes.Black, left + spaceBTwCol1nCol2 + 1, top + (DH_a * 1));
                     g.DrawString(this.tbOutputD1.Text, font_10, Brushes.Black, left + spaceBTwCol3nCol4 + 1, top + (DH_a * 1));
                 }
-                if (!((SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType == BinaryOutputProdData.BinaryOutputTypes.Unsupported)))
+                if (!((SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)))
                 {
                     g.DrawString("D2", font_10, Brushes.Black, left + 2, top + (DH_a * 2));
                     g.DrawString(this.tbQuantityD2.Text, font_10, Brushes.Black, left + DH_h + 2, top + (DH_a * 2));
@@ -588,11 +588,11 @@ namespace ConfigLQT
         {
             switch (parity)
             {
-                case ModbusOutputParity.EvenParity:
+                case ModbusOutputParity.Even:
                     return "even parity";
-                case ModbusOutputParity.NoParity:
+                case ModbusOutputParity.None:
                     return "no parity";
-                case ModbusOutputParity.OddParity:
+                case ModbusOutputParity.Odd:
                     return "odd parity";
             }
 

@@ -15,14 +15,14 @@ namespace ConfigLQT
 		{
 			switch (SingleTransducer.Instance.Transducer.Enclosure)
 			{
-				case TransducerEnclosure.UnMountableWell:
-				case TransducerEnclosure.UnMountable:
+				case TransducerEnclosure.LQT60:
+				case TransducerEnclosure.LQT60F:
 					numericUpDownLabelHeight.Value = 60;
 					numericUpDownLabelWidth.Value = 125;
 					break;
 
-				case TransducerEnclosure.MountableIndoorOnly:
-				case TransducerEnclosure.MountableWeatherTight:
+				case TransducerEnclosure.LQT400:
+				case TransducerEnclosure.LT10:
 					numericUpDownLabelHeight.Value = 25;
 					numericUpDownLabelWidth.Value = 51;
 					break;
@@ -63,19 +63,19 @@ namespace ConfigLQT
 			// A map not listed here adds nothing, giving "RTU, ID: n".
 			switch (SingleTransducer.Instance.Transducer.Data.UserData.Modbus.Map)
 			{
-				case ModbusOutputProtocol.DISABLED:
+				case ModbusOutputProtocol.InputMap000:
 					modbus += "Disabled, ";
 					break;
 
-				case ModbusOutputProtocol.map_001:
+				case ModbusOutputProtocol.InputMap001:
 					modbus += "map-001, ";
 					break;
 
-				case ModbusOutputProtocol.map_101:
+				case ModbusOutputProtocol.InputMap101:
 					modbus += "map-101, ";
 					break;
 
-				case ModbusOutputProtocol.map_102:
+				case ModbusOutputProtocol.InputMap102:
 					modbus += "map-102, ";
 					break;
 			}

@@ -144,7 +144,7 @@ namespace ConfigLQT
             this.gbLQTconfigLbl = NewGroup("gbLQTconfigLbl", 1, this.pbLQTconfigLbl, this.groupBoxLabelSize, this.groupBoxDrawLabelInputSelect, this.btnPrintLQTconfigLbl);
             this.gbLQTconfigReportA4 = NewGroup("gbLQTconfigReportA4", 1, this.btnPrintLQTconfigReportA4, this.pbLQTconfigReportA4);
 
-            FlowLayoutPanel flpFields = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true };
+            FlowLayoutPanel flpFields = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
             flpFields.Controls.AddRange(new Control[] { this.gbName, this.gbInput, this.gbAnalogOutputs, this.gbBinaryOutputs, this.gbSerialCom });
             FlowLayoutPanel flpMain = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
             flpMain.Controls.AddRange(new Control[] { flpFields, this.gbLQTconfigLbl, this.gbLQTconfigReportA4 });
@@ -187,9 +187,9 @@ namespace ConfigLQT
         // A group box holding its cells in a grid of the given column count, filled row by row.
         private GroupBox NewGroup(string name, int columns, params Control[] cells)
         {
-            TableLayoutPanel tlp = new TableLayoutPanel { ColumnCount = columns, AutoSize = true, Location = new Point(6, 19) };
+            TableLayoutPanel tlp = new TableLayoutPanel { ColumnCount = columns, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Location = new Point(6, 19) };
             tlp.Controls.AddRange(cells);
-            GroupBox gb = new GroupBox { Name = name, AutoSize = true };
+            GroupBox gb = new GroupBox { Name = name, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
             gb.Controls.Add(tlp);
             return gb;
         }

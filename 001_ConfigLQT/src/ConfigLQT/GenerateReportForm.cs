@@ -42,7 +42,7 @@ namespace ConfigLQT
 
             // The primary/secondary choice for the label range is offered only for the Panel12
             // enclosure; for every other enclosure the group stays hidden.
-            if (SingleTransducer.Instance.Transducer.Enclosure == TransducerEnclosure.Panel12)
+            if (SingleTransducer.Instance.Transducer.Enclosure == TransducerEnclosure.LQT400)
             {
                 this.groupBoxDrawLabelInputSelect.Visible = true;
             } else {
@@ -78,7 +78,7 @@ namespace ConfigLQT
 
             // A DC voltage device has no voltage transformer ratio to show, so the voltage row is
             // hidden instead of filled.
-            if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.DCVoltage)
+            if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21)
             {
                 this.lblInput_U.Visible = false;
                 this.tbPrimaryU.Visible = false;
@@ -89,7 +89,7 @@ namespace ConfigLQT
             }
 
             // A DC current device likewise hides the current row.
-            if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.DCCurrent)
+            if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22)
             {
                 this.lblInput_I.Visible = false;
                 this.tbPrimaryI.Visible = false;
@@ -101,7 +101,7 @@ namespace ConfigLQT
 
             // The system connection wiring only applies to AC devices; both DC types hide it
             // together.
-            if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.DCVoltage || SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.DCCurrent )
+            if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21 || SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22 )
             {
                 this.lblInput_SystemConnectionTitle.Visible = false;
                 this.tbSystemConnection.Visible = false;
@@ -149,7 +149,7 @@ namespace ConfigLQT
         {
             // The binary group is shown when at least one of the two outputs exists; a missing
             // output only hides its own row.
-            if (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.NotAvailable || SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.NotAvailable)
+            if (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA || SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA)
             {
                 gbBinaryOutputs.Text = Translations.BinaryOutputs;
                 lblBO_MQTitle.Text = Translations.OutputValue;
@@ -157,7 +157,7 @@ namespace ConfigLQT
                 lblBO_SecondaryTitle.Text = Translations.Secondary;
                 lblBO_OutputTitle.Text = Translations.OutputValue;
 
-                if (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.NotAvailable)
+                if (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)
                 {
                     this.lblD1.Visible = false;
                     this.tbQuantityD1.Visible = false;
@@ -167,7 +167,7 @@ namespace ConfigLQT
                 } else {
                     // A Fixed output has no measured quantity or ranges, so those cells show "-"
                     // and the output cell shows the fixed value with its mode name.
-                    if (transducerdata.UserData.BinaryOutputs.Output1.OutputMode == BinaryOutputUserData.OutputModes.Fixed)
+                    if (transducerdata.UserData.BinaryOutputs.Output1.OutputMode == BinaryOutputUserData.OutputModes.FixedMode)
                     {
                         this.tbQuantityD1.Text = "-";
                         this.tbPrimaryD1.Text = "-";
@@ -182,7 +182,7 @@ namespace ConfigLQT
                     
                 }
 
-                if (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType == BinaryOutputProdData.BinaryOutputTypes.NotAvailable)
+                if (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)
                 {
                     this.lblD2.Visible = false;
                     this.tbQuantityD2.Visible = false;
@@ -190,7 +190,7 @@ namespace ConfigLQT
                     this.tbSecondaryD2.Visible = false;
                     this.tbOutputD2.Visible = false;
                 } else {
-                    if (transducerdata.UserData.BinaryOutputs.Output2.OutputMode == BinaryOutputUserData.OutputModes.Fixed)
+                    if (transducerdata.UserData.BinaryOutputs.Output2.OutputMode == BinaryOutputUserData.OutputModes.FixedMode)
                     {
                         this.tbQuantityD2.Text = "-";
                         this.tbPrimaryD2.Text = "-";

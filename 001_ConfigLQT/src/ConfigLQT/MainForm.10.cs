@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Jalvovio.Libraries.ComPort;
 using Jalvovio.Libraries.ConfigLQTProduction;
 using Jalvovio.Libraries.NordaVia;
 using static Jalvovio.Libraries.NordaVia.LanguageControl;
@@ -25,17 +24,17 @@ namespace ConfigLQT
 			// CONN_3WAC offers CONN_1WAC and itself, and the DC types offer only themselves.
 			UserSystemInputLut = new Dictionary<SystemConnectionTypes, SystemConnectionTypes[]>()
 			{
-				{SystemConnectionTypes.CONN_1WAC, new []{SystemConnectionTypes.CONN_1WAC}},
-				{SystemConnectionTypes.CONN_3WAC, new []{SystemConnectionTypes.CONN_1WAC, SystemConnectionTypes.CONN_3WAC}},	
-				{SystemConnectionTypes.CONN_1WAC_OPEN, new []{SystemConnectionTypes.CONN_1WAC_OPEN}},
-				{SystemConnectionTypes.CONN_3W_OPEN, new []{SystemConnectionTypes.CONN_3W_OPEN}},
-				{SystemConnectionTypes.CONN_3W_DELTA, new []{SystemConnectionTypes.CONN_3W_DELTA}},
-				{SystemConnectionTypes.CONN_3W_WYE, new []{SystemConnectionTypes.CONN_1WAC, SystemConnectionTypes.CONN_3WAC, SystemConnectionTypes.CONN_1WAC_OPEN, SystemConnectionTypes.CONN_3W_OPEN, SystemConnectionTypes.CONN_3W_DELTA, SystemConnectionTypes.CONN_3W_WYE}},
-				{SystemConnectionTypes.CONN_EUROPEAN_3W_WYE, new []{SystemConnectionTypes.CONN_1WAC, SystemConnectionTypes.CONN_3WAC, SystemConnectionTypes.CONN_1WAC_OPEN, SystemConnectionTypes.CONN_3W_OPEN, SystemConnectionTypes.CONN_3W_DELTA, SystemConnectionTypes.CONN_3W_WYE, SystemConnectionTypes.CONN_EUROPEAN_3W_WYE}},
-				{SystemConnectionTypes.CONN_EUROPEAN_4W_WYE, new []{SystemConnectionTypes.CONN_1WAC, SystemConnectionTypes.CONN_3WAC, SystemConnectionTypes.CONN_1WAC_OPEN, SystemConnectionTypes.CONN_3W_OPEN, SystemConnectionTypes.CONN_3W_DELTA, SystemConnectionTypes.CONN_3W_WYE, SystemConnectionTypes.CONN_EUROPEAN_3W_WYE, SystemConnectionTypes.CONN_EUROPEAN_4W_WYE}},
-				{SystemConnectionTypes.Conn_6Wvdc, new []{SystemConnectionTypes.Conn_6Wvdc}},
-				{SystemConnectionTypes.CONN_4WDC, new []{SystemConnectionTypes.CONN_4WDC}},
-				{SystemConnectionTypes.CONN_2WDC, new []{SystemConnectionTypes.CONN_2WDC}}
+				{SystemConnectionTypes.SC_00, new []{SystemConnectionTypes.SC_00}},
+				{SystemConnectionTypes.SC_01, new []{SystemConnectionTypes.SC_00, SystemConnectionTypes.SC_01}},	
+				{SystemConnectionTypes.SC_02, new []{SystemConnectionTypes.SC_02}},
+				{SystemConnectionTypes.SC_03, new []{SystemConnectionTypes.SC_03}},
+				{SystemConnectionTypes.SC_04, new []{SystemConnectionTypes.SC_04}},
+				{SystemConnectionTypes.SC_05, new []{SystemConnectionTypes.SC_00, SystemConnectionTypes.SC_01, SystemConnectionTypes.SC_02, SystemConnectionTypes.SC_03, SystemConnectionTypes.SC_04, SystemConnectionTypes.SC_05}},
+				{SystemConnectionTypes.SC_09, new []{SystemConnectionTypes.SC_00, SystemConnectionTypes.SC_01, SystemConnectionTypes.SC_02, SystemConnectionTypes.SC_03, SystemConnectionTypes.SC_04, SystemConnectionTypes.SC_05, SystemConnectionTypes.SC_09}},
+				{SystemConnectionTypes.SC_11, new []{SystemConnectionTypes.SC_00, SystemConnectionTypes.SC_01, SystemConnectionTypes.SC_02, SystemConnectionTypes.SC_03, SystemConnectionTypes.SC_04, SystemConnectionTypes.SC_05, SystemConnectionTypes.SC_09, SystemConnectionTypes.SC_11}},
+				{SystemConnectionTypes.SC_11F, new []{SystemConnectionTypes.SC_11F}},
+				{SystemConnectionTypes.SC_21, new []{SystemConnectionTypes.SC_21}},
+				{SystemConnectionTypes.SC_22, new []{SystemConnectionTypes.SC_22}}
 			};
 		}
 
@@ -101,9 +100,9 @@ namespace ConfigLQT
 				{
 					// Line-to-line values are hidden for CONN_3WAC, CONN_4WDC and CONN_2WDC and
 					// shown for every other connection.
-					if (SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.CONN_3WAC
-					    || SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.CONN_4WDC
-					    || SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.CONN_2WDC)
+					if (SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.SC_01
+					    || SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.SC_21
+					    || SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.SC_22)
 						temp.SetLLVisibleStatus(false);
 					else
 						temp.SetLLVisibleStatus(true);
@@ -114,55 +113,55 @@ namespace ConfigLQT
 				// The branches are checked in order and only the first match applies. While the
 				// general status is F_REFERENCE, every control except FLevel shows the missing ADC
 				// tooltip, and per-channel overflow or ambiguity is not shown.
-				if (Data.DataId != MeasuredDataIds.FLevel
-				    && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.F_REFERENCE))
+				if (Data.DataId != MeasuredDataIds.F
+				    && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.ADC_MISSING))
 				{
 					Control.SetBackColor(Color.Orange);
 					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_AdcMissing);
 				}
-				else if (((Data.DataId == MeasuredDataIds.IRms) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == 
-				                                                    MeasuredDataStatus.CURRENT_OVERFLOW))
-				         || ((Data.DataId == MeasuredDataIds.IRms1) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I1 == MeasuredDataStatus.CURRENT_OVERFLOW))
-				         || ((Data.DataId == MeasuredDataIds.IRms2) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I2 == MeasuredDataStatus.CURRENT_OVERFLOW))
-				         || (Data.DataId == MeasuredDataIds.IRms3 && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I3 == MeasuredDataStatus.CURRENT_OVERFLOW)))
+				else if (((Data.DataId == MeasuredDataIds.I) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == 
+				                                                    MeasuredDataStatus.I_OVER_RANGE))
+				         || ((Data.DataId == MeasuredDataIds.I1) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I1 == MeasuredDataStatus.I_OVER_RANGE))
+				         || ((Data.DataId == MeasuredDataIds.I2) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I2 == MeasuredDataStatus.I_OVER_RANGE))
+				         || (Data.DataId == MeasuredDataIds.I3 && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I3 == MeasuredDataStatus.I_OVER_RANGE)))
 				{
 					Control.SetBackColor(Color.Orange);
 					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_IOverRange);
 				}
-				else if ((Data.DataId == MeasuredDataIds.URms && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == 
-				                                                  MeasuredDataStatus.VOLTAGE_OVERFLOW))
-				         || ((Data.DataId == MeasuredDataIds.URms1) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U1 == 
-				                                                        MeasuredDataStatus.VOLTAGE_OVERFLOW))
-				         || ((Data.DataId == MeasuredDataIds.URms2) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U2 == 
-				                                                        MeasuredDataStatus.VOLTAGE_OVERFLOW))
-				         || (Data.DataId == MeasuredDataIds.URms3 && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U3 == 
-				                                                      MeasuredDataStatus.VOLTAGE_OVERFLOW)))
+				else if ((Data.DataId == MeasuredDataIds.U && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == 
+				                                                  MeasuredDataStatus.U_OVER_RANGE))
+				         || ((Data.DataId == MeasuredDataIds.U1) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U1 == 
+				                                                        MeasuredDataStatus.U_OVER_RANGE))
+				         || ((Data.DataId == MeasuredDataIds.U2) && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U2 == 
+				                                                        MeasuredDataStatus.U_OVER_RANGE))
+				         || (Data.DataId == MeasuredDataIds.U3 && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U3 == 
+				                                                      MeasuredDataStatus.U_OVER_RANGE)))
 				{
 					Control.SetBackColor(Color.Orange);
 					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_UOverRange);
 				}
-				else if ((Data.DataId == MeasuredDataIds.IRms 
-				          && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.GENERAL_AMBIGUOUS))
-				         || ((Data.DataId == MeasuredDataIds.IRms1 && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I1 == 
-				                                                       MeasuredDataStatus.GENERAL_AMBIGUOUS))
-				             || ((Data.DataId == MeasuredDataIds.IRms2 
-				                  && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I2 == MeasuredDataStatus.GENERAL_AMBIGUOUS))
-				                 || ((Data.DataId == MeasuredDataIds.IRms3) 
-				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I3 == MeasuredDataStatus.GENERAL_AMBIGUOUS))
-				                 || (Data.DataId == MeasuredDataIds.URms 
-				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.GENERAL_AMBIGUOUS))
-				                 || ((Data.DataId == MeasuredDataIds.URms1) 
-				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U1 == MeasuredDataStatus.GENERAL_AMBIGUOUS)) 
-				                 || ((Data.DataId == MeasuredDataIds.URms2) 
-				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U2 == MeasuredDataStatus.GENERAL_AMBIGUOUS)) 
-				                 || (Data.DataId == MeasuredDataIds.URms3 
-				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U3 == MeasuredDataStatus.GENERAL_AMBIGUOUS)))))
+				else if ((Data.DataId == MeasuredDataIds.I 
+				          && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.UNKNOW))
+				         || ((Data.DataId == MeasuredDataIds.I1 && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I1 == 
+				                                                       MeasuredDataStatus.UNKNOW))
+				             || ((Data.DataId == MeasuredDataIds.I2 
+				                  && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I2 == MeasuredDataStatus.UNKNOW))
+				                 || ((Data.DataId == MeasuredDataIds.I3) 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_I3 == MeasuredDataStatus.UNKNOW))
+				                 || (Data.DataId == MeasuredDataIds.U 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.UNKNOW))
+				                 || ((Data.DataId == MeasuredDataIds.U1) 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U1 == MeasuredDataStatus.UNKNOW)) 
+				                 || ((Data.DataId == MeasuredDataIds.U2) 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U2 == MeasuredDataStatus.UNKNOW)) 
+				                 || (Data.DataId == MeasuredDataIds.U3 
+				                     && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_U3 == MeasuredDataStatus.UNKNOW)))))
 				{
 					Control.SetBackColor(SystemColors.GradientActiveCaption);
 					tool_tip_helper.SetToolTip(Control, "");
 				}
-				else if (Data.DataId == MeasuredDataIds.FLevel
-				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.F_TOO_LOW))
+				else if (Data.DataId == MeasuredDataIds.F
+				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.FREQUENCY_LOW))
 				{
 					Control.SetBackColor(Color.Orange);
 					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooLow);
@@ -171,14 +170,14 @@ namespace ConfigLQT
 					if (temp != null)
 						temp.SetFInfoVisibleStatus(true);
 				}
-				else if (Data.DataId == MeasuredDataIds.FLevel
-				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.F_TOO_HIGH))
+				else if (Data.DataId == MeasuredDataIds.F
+				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.FREQUENCY_HIGH))
 				{
 					Control.SetBackColor(Color.Orange);
 					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooHigh);
 				}
-				else if (Data.DataId == MeasuredDataIds.FLevel
-				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.F_NOT_VALID))
+				else if (Data.DataId == MeasuredDataIds.F
+				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.FREQUENCY_VERY_HIGH))
 				{
 					// For F_NOT_VALID, only the background depends on the firmware prefix: grey
 					// for "FWLQT", orange otherwise. The tooltip is the same in both cases.
@@ -193,20 +192,20 @@ namespace ConfigLQT
 						tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooHigh);
 					}
 				}
-				else if (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General != MeasuredDataStatus.GENERAL_NO_R125
+				else if (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General != MeasuredDataStatus.FREQUENCY_VERY_LOW
 				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General != 
-				             MeasuredDataStatus.F_TOO_LOW))
+				             MeasuredDataStatus.FREQUENCY_LOW))
 				{
-					if (Data.DataId == MeasuredDataIds.FLevel)
+					if (Data.DataId == MeasuredDataIds.F)
 					{
 						Control.SetBackColor(SystemColors.GradientActiveCaption);
 						if (temp != null)
 							temp.SetFInfoVisibleStatus(false);
 					}
 				}
-				else if (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.GENERAL_NO_R125)
+				else if (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.FREQUENCY_VERY_LOW)
 				{
-					if (Data.DataId == MeasuredDataIds.FLevel)
+					if (Data.DataId == MeasuredDataIds.F)
 					{
 						Control.SetBackColor(Color.LightGray);
 						if (temp != null)

@@ -8,10 +8,7 @@ using System.Windows.Forms;
 using Jalvovio.Libraries.NordaVia;
 using static Jalvovio.Libraries.NordaVia.LanguageControl;
 using Jalvovio.Libraries.LqtTransducer;
-using Jalvovio.Libraries.LqtConfigurationManagement;
 
-using ConfigLQT.TransducerLT;
-using ConfigLQT.SystemConnection;
 
 namespace ConfigLQT
 {
@@ -72,17 +69,17 @@ namespace ConfigLQT
                 }
 
                 // --AO1 Reset From LT10
-                updateAnalogOutputOn_OnOff(AnalogOutputs.Id_Of_Analog_Output.AO1, false);
+                updateAnalogOutputOn_OnOff(1, false);
                 // --AO2 Reset From LT10
-                updateAnalogOutputOn_OnOff(AnalogOutputs.Id_Of_Analog_Output.AO2, false);
+                updateAnalogOutputOn_OnOff(2, false);
                 // --AO3 Reset From LT10
-                updateAnalogOutputOn_OnOff(AnalogOutputs.Id_Of_Analog_Output.AO3, false);
+                updateAnalogOutputOn_OnOff(3, false);
                 // --AO4 Reset From LT10
-                updateAnalogOutputOn_OnOff(AnalogOutputs.Id_Of_Analog_Output.AO4, false);
+                updateAnalogOutputOn_OnOff(4, false);
                 // --AO5 Reset From LT10
-                updateAnalogOutputOn_OnOff(AnalogOutputs.Id_Of_Analog_Output.AO5, false);
+                updateAnalogOutputOn_OnOff(5, false);
                 // --AO6 Reset From LT10
-                updateAnalogOutputOn_OnOff(AnalogOutputs.Id_Of_Analog_Output.AO6, false);
+                updateAnalogOutputOn_OnOff(6, false);
 
 
 

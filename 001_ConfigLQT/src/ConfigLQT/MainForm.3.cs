@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 using Jalvovio.Libraries.LqtTransducer;
-using Jalvovio.Libraries.LqtTransducer.CMC;
 using System.Threading;
 using System.Diagnostics;
 using Jalvovio.Libraries.NordaVia;
@@ -261,7 +260,7 @@ namespace ConfigLQT
             BinaryOutputs.Instance.BO2.InitUI();
 
             // Start up the UI refresh thread
-            connectionChanged(Transducer.ConnectionStates.DISCONNECTED);
+            connectionChanged(Transducer.ConnectionStates.Disconnected);
             // The thread runs updateUI for the life of the form. Any control access from it has to
             // be marshalled to the UI thread, because Windows Forms controls belong to the thread
             // that created them.

@@ -691,7 +691,7 @@ namespace ConfigLQT
                     // starting it any earlier could close the dialog before it ever opens.
                     restartModal.Shown += (o, ev) =>
                     {
-                        SingleTransducer.Instance.Transducer.RestartTransducer();
+                        SingleTransducer.Instance.Transducer.Restart();
                         timer.Start();
                     };
 

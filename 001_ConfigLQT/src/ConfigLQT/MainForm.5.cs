@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Jalvovio.Libraries.NordaVia;
 using Jalvovio.Libraries.LqtTransducer;
-using Jalvovio.Libraries.LqtComm;
 
 namespace ConfigLQT
 {
@@ -245,7 +244,7 @@ namespace ConfigLQT
 
                 // On LT10 exactly one group is shown. LT10_1P2W keeps the current fields, and
                 // every other LT10 connection keeps the voltage fields.
-                if (SingleTransducer.Instance.Transducer.Data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.LT10_1P2W)
+                if (SingleTransducer.Instance.Transducer.Data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21)
                 {
                     lblMQ_U_TitleLT10.SetVisible(false);
                     lblMQ_ULT10.SetVisible(false);
@@ -298,9 +297,9 @@ namespace ConfigLQT
                 // once.
                 for (int i = 0; i < 6; i++)
                 {
-                    if (SingleTransducer.Instance.Transducer.Data.ProdData.AnalogOutputs[i].DeviceConfig.Polarity != AnalogOutputProdData.AnalogOutputPolarityConfig.unused)
+                    if (SingleTransducer.Instance.Transducer.Data.ProdData.AnalogOutputs[i].DeviceConfig.Polarity != AnalogOutputProdData.AnalogOutputPolarityConfig.NA)
                     {
-                        SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.analogOutput);
+                        SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.AnalogOutputUserSet);
                         tabs.AddTab(tabAnalogOutputs, false);
                         break;
                     }
@@ -311,10 +310,10 @@ namespace ConfigLQT
                 // value shows no tab and enables no binary group.
                 if (SingleTransducer.Instance.Transducer.Data.ProdData.MonitorCoreConfig.OutputInterfaceBinary == 0)
                 {
-                    if (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.enerScale ||
-                        SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.enerScale)
+                    if (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA ||
+                        SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA)
                     {
-                        SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.binaryOutput);
+                        SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.BinaryOutputUserSet);
                         tabs.AddTab(tabBinaryOutputs, false);
                     }
                 }
@@ -325,13 +324,13 @@ namespace ConfigLQT
                     {
                         // Both outputs are forced to enerScale, but only when the output objects
                         // exist.
-                        SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType = BinaryOutputProdData.BinaryOutputTypes.enerScale;
-                        SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType = BinaryOutputProdData.BinaryOutputTypes.enerScale;
+                        SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType = BinaryOutputProdData.BinaryOutputTypes.NA;
+                        SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType = BinaryOutputProdData.BinaryOutputTypes.NA;
                     }
                 }
                 else if (SingleTransducer.Instance.Transducer.Data.ProdData.MonitorCoreConfig.OutputInterfaceBinary == 2) //enerscale
                 {
-                    SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.binaryOutput);
+                    SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.BinaryOutputUserSet);
                     tabs.AddTab(tabBinaryOutputs, false);
                 }
 
@@ -339,7 +338,7 @@ namespace ConfigLQT
                 {
                     if (SingleTransducer.Instance.Transducer.Data.ProdData.DeviceData.Config.ModbusIncluded)
                     {
-                        SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.modbusOutput);
+                        SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.ModbusOutputUserSet);
                         tabsDataOutputs.AddTab(tabModbus, false);
                     }
 
@@ -357,13 +356,12 @@ namespace ConfigLQT
 
                         switch (SingleTransducer.Instance.Transducer.Data.ProdData.DeviceData.Status.AnybusNetwork)
                         {
-                            case DeviceProdData.DeviceStatusInformation.Fieldbus.profibus:
-                            case DeviceProdData.DeviceStatusInformation.Fieldbus.ProfibusAndModbus:
-                                SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.profibusNetworkFunctions);
+                            case DeviceProdData.DeviceStatusInformation.Fieldbus.Profibus:
+                                SingleTransducer.Instance.Transducer.EnableGroup(DataGroups.AnybusProfibusUserSet);
                                 tabsDataOutputs.AddTab(tabProfibus, false);
                                 break;
 
-                            case DeviceProdData.DeviceStatusInformation.Fieldbus.profinet:
+                            case DeviceProdData.DeviceStatusInformation.Fieldbus.Profinet:
                                 // Profinet adds its tab without enabling a data group.
                                 tabsDataOutputs.AddTab(tabProfinet, false);
                                 break;
@@ -371,7 +369,7 @@ namespace ConfigLQT
                             default:
                                 // Any other network value adds no fieldbus tab and turns off the
                                 // Profibus group.
-                                SingleTransducer.Instance.Transducer.DisableDataGroups(new DataGroups[] { DataGroups.profibusNetworkFunctions });
+                                SingleTransducer.Instance.Transducer.DisableDataGroups(new DataGroups[] { DataGroups.AnybusProfibusUserSet });
                                 break;
                         }
 
@@ -397,10 +395,10 @@ namespace ConfigLQT
             removeTabs();
 
             // This leaves no tabs shown and stops all four output groups.
-            SingleTransducer.Instance.Transducer.DisableDataGroups(new DataGroups[] { DataGroups.analogOutput, 
-                                                                                      DataGroups.profibusNetworkFunctions, 
-                                                                                      DataGroups.modbusOutput, 
-                                                                                      DataGroups.binaryOutput});
+            SingleTransducer.Instance.Transducer.DisableDataGroups(new DataGroups[] { DataGroups.AnalogOutputUserSet, 
+                                                                                      DataGroups.AnybusProfibusUserSet, 
+                                                                                      DataGroups.ModbusOutputUserSet, 
+                                                                                      DataGroups.BinaryOutputUserSet});
 
         }
 

@@ -58,7 +58,7 @@ namespace ConfigLQT
             cbMQ_FreqFilterPeriods.DataSource = AcInputUserFrequency.FilterLength.GetRange().ToArray();
 
             // On transducer communication error. Show an error dialog with the error message
-            Transducers.Lqt60FPacketManager1.setMainform(this, transducerDataForm);
+            Jalvovio.Libraries.LqtTransducer.Transducers.Lqt60FPacketManager1.setMainform(this, transducerDataForm);
 
             Lqt60_ProtocolManager.setMainform(this, transducerDataForm);
             serialPortManager = new SerialPortManager();
@@ -266,9 +266,9 @@ namespace ConfigLQT
             this.lblMQSysConnDescr2.Text = systemConnectionForm.GetSystemConnectionDescRow2();
 
             var systemConnection = SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection;
-            if (systemConnection == SystemConnectionTypes.Type1 ||
-                systemConnection == SystemConnectionTypes.Type21 ||
-                systemConnection == SystemConnectionTypes.Type22)
+            if (systemConnection == SystemConnectionTypes.SC_01 ||
+                systemConnection == SystemConnectionTypes.SC_21 ||
+                systemConnection == SystemConnectionTypes.SC_22)
             {
                 this.lblMQ_PrimaryUL_L2.Visible = false;
                 this.lblMQ_SecondaryUL_L2.Visible = false;
@@ -453,7 +453,7 @@ namespace ConfigLQT
                 SingleTransducer.Instance.Transducer.Data.UserData.DeviceData.SystemConnection = systemConnectionForm.SystemConnection;
                 if (currentSystemConnection != systemConnectionForm.SystemConnection)
                 {
-                    SingleTransducer.Instance.Transducer.WriteGroupData(DataGroups.MotorSettings);
+                    SingleTransducer.Instance.Transducer.WriteGroupData(DataGroups.AcInputUserSet);
                 }
                 this.updateDataQuantitiesControls();
                 updateTextsFromLanguageSetting();

@@ -54,7 +54,7 @@ namespace ConfigLQT
             choices.Controls.Clear();
             foreach (var type in DeviceProdData.ConfigurableConnectionTypes[SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection])
             {
-                var choice = new RadioButton { Text = type.GetEnumDescription() + "  " + descRow1(type) + " " + descRow2(type), Tag = type, AutoSize = true, Checked = type == SystemConnection };
+                var choice = new RadioButton { Text = type.GetEnumDescription() + "  " + descRow1(type) + " (" + descRow2(type) + ")", Tag = type, AutoSize = true, Checked = type == SystemConnection };
                 choice.CheckedChanged += (s, e) => { if (choice.Checked) { SystemConnection = (SystemConnectionTypes)choice.Tag; picture.Image = SystemConnectionImage; } };
                 choices.Controls.Add(choice);
             }

@@ -31,8 +31,8 @@ namespace ConfigLQT
             lblFirmware.Text = data.ProdData.DeviceData.Status.PopularFirmwareName;
             // Both AuxillarySupply and HighTension devices hide the input system row. Rows are
             // AutoSize, so hidden labels take no height.
-            if (data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.AuxillarySupply ||
-                data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.HighTension)
+            if (data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21 ||
+                data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22)
             {
                 lblSystemConnectionTitle.Visible = false;
                 lblSystemConnection.Visible = false;
@@ -44,7 +44,7 @@ namespace ConfigLQT
             }
             // Only AuxillarySupply devices hide the voltage rows; HighTension devices hide the
             // current rows below.
-            if (data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.AuxillarySupply)
+            if (data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21)
             {
                 lblMaxVoltageTitle.Visible = false;
                 lblMaxVoltage.Visible = false;
@@ -60,7 +60,7 @@ namespace ConfigLQT
                 lblNominalVotage.Text = data.ProdData.AcInputs.acInputsConf.Input1.Voltage.NominalRange + " V";
             }
 
-            if (data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.HighTension)
+            if (data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22)
             {
                 lblMaxCurrentTitle.Visible = false;
                 lblMaxCurrent.Visible = false;

@@ -16,7 +16,37 @@ namespace Jalvovio.Libraries.LqtTransducer
         #region state
         // a reference to the SerialPort's BaseStream object that we call from finalize
         private Stream theBaseStream;
+        // Mono's SerialPort neither raises DataReceived nor takes ReceivedBytesThreshold: there a
+        // reader thread polls the port while it is open and raises the event itself.
+        private static readonly bool isMono = Type.GetType("Mono.Runtime") != null;
+        private SerialDataReceivedEventHandler monoDataReceived;
         #endregion
+
+        public new event SerialDataReceivedEventHandler DataReceived
+        {
+            add { if (isMono) monoDataReceived += value; else base.DataReceived += value; }
+            remove { if (isMono) monoDataReceived -= value; else base.DataReceived -= value; }
+        }
+
+        public new int ReceivedBytesThreshold
+        {
+            get { return isMono ? 1 : base.ReceivedBytesThreshold; }
+            set { if (!isMono) base.ReceivedBytesThreshold = value; }
+        }
+
+        private void pollDataReceived()
+        {
+            while (IsOpen)
+            {
+                try
+                {
+                    if (BytesToRead > 0)
+                        monoDataReceived?.Invoke(this, null);
+                }
+                catch (Exception) { }
+                System.Threading.Thread.Sleep(2);
+            }
+        }
 
         #region methods
         /// <summary>
@@ -34,6 +64,8 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                 // after base.Open() theBaseStream has a value
                 theBaseStream = BaseStream;
+                if (isMono)
+                    new System.Threading.Thread(pollDataReceived) { IsBackground = true, Name = "SerialRead " + PortName }.Start();
 
                 // we need to disable the default finalizer implemented in SerialPort that does not catch exceptions in
                 // the BaseStream Dispose() method and exits execution

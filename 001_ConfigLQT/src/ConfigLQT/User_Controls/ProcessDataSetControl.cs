@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using Jalvovio.Libraries.LqtTransducer.AnybusOutputUserData;
+using static Jalvovio.Libraries.LqtTransducer.AnybusOutputUserData;
 
 namespace ConfigLQT.User_Controls
 {

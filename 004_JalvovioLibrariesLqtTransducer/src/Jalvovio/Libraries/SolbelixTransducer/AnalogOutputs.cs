@@ -475,7 +475,7 @@ namespace Jalvovio.Libraries.LqtTransducer
             /// Maps each wiring type to the quantities an output may select. A wiring type missing
             /// from this table throws on lookup in UpdateUI.
             /// </summary>
-            private static readonly Dictionary<SystemConnectionTypes, List<MeasuredDataIds>> SystemConnectionDataLut = new Dictionary<SystemConnectionTypes, List<MeasuredDataIds>>()
+            public static readonly Dictionary<SystemConnectionTypes, List<MeasuredDataIds>> SystemConnectionDataLut = new Dictionary<SystemConnectionTypes, List<MeasuredDataIds>>()
             {
                 { SystemConnectionTypes.SC_22, SysConHw22 },
                 { SystemConnectionTypes.SC_21, SysConHw21 },
