@@ -472,7 +472,7 @@ namespace ConfigLQT
             this.btnChangeSystemConnection.Enabled = true;
 
             this.lpConnectTransducer.Controls.Remove(this.cbVirtualTransducers);
-            this.lpConnectTransducer.Controls.Add(this.btnConnect, 0, 0);
+            this.lpConnectTransducer.Controls.Add(this.btnConnect, 0, 1);
             this.cbVirtualTransducers.Visible = false;
 
             this.offlineConfigMode = false;

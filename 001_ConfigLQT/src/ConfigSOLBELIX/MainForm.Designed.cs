@@ -550,6 +550,7 @@ namespace ConfigLQT {
       this.btnAnybusSetDefAddress.TabIndex = 2;
       this.btnAnybusSetDefAddress.Text = "Default";
       this.btnAnybusSetDefAddress.UseVisualStyleBackColor = false;
+      this.btnAnybusSetDefAddress.Click += new System.EventHandler(this.btnAnybusSetDefAddress_Click);
       // txtAnybusAddress
       this.txtAnybusAddress.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
       this.txtAnybusAddress.Location = new System.Drawing.Point(152, 3);
