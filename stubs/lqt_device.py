@@ -122,7 +122,7 @@ def settings(model):
     ao_pts = [(1, 0x08, 0, [(0, 4, 1), (3464, 20, 1)]),                               # P: 0..3464 W -> 4..20 mA
               (1, 0x28, 0x8000 if lqt60 else 0x7FFF, [(-5, -10, 1), (0, 0, 1), (5, 10, 1)])]  # IS1: +-5 A -> +-10 V
     if model == 'LT10':
-        return {
+        s = {
             0x601: dev_conf(0x00, 'LT10-U400-A1', 'LT24-00412', '24 V DC', 1),
             0x81: ac_block(5, 6, 'NANANA') + ac_block(400, 480, 'UPNANA') + b'\0',
             0x74: ac_cal([2 ** 20] * 3 + [1, 1e3, 1e3, 1e5, 1e3, 1e3, 1e5, 1e6, 1e6, 1e5]),
@@ -132,6 +132,7 @@ def settings(model):
             0x61: ao_cal(5),
             0x51: ao_user([(1, 0x04, 0, [(0, 4, 1), (230.9, 20, 1)])], False),
             0xA01: struct.pack('<fI', 5e-6, 10)}
+        return {k: bytearray(v) for k, v in s.items()}
     s = {
         0x601: dev_conf(0x03, 'LQT60-1133-A22', '6022-03318', '85-265 V AC', 0x55) if lqt60 else
         dev_conf(0x03, 'LQT60F-303-A22', '6F24-01187', '24-230 V AC/DC', 1),

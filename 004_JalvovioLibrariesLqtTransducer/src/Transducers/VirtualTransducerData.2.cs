@@ -23,7 +23,7 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
             LQT60F_1100_A06 = createFieldbusTemplate("LQT60F-1100-A06", DeviceProdData.DeviceStatusInformation.Fieldbus.Profinet);
 
             // An LT10 has analog output 1 only, here unipolar 20 mA.
-            LT10I_110000 = createTemplate("LT10I-110000", "FWLT_UV1.20", SystemConnectionTypes.SC_00, 1, AnalogOutputProdData.AnalogOutputPolarityConfig.UP);
+            LT10I_110000 = createTemplate("LT10I-110000", "FWLT_UV1.20", SystemConnectionTypes.SC_21, 1, AnalogOutputProdData.AnalogOutputPolarityConfig.UP);
 
             virtualTransducers = new Dictionary<string, TransducerData>();
             foreach (TransducerData data in new[] { LQT60_1136_A20, LQT60_1135_A44, LQT60F_1100_A05, LQT60F_1100_A06, LT10I_110000 })
