@@ -18,6 +18,7 @@ namespace Jalvovio.Libraries.NordaVia
         {
             try
             {
+                sync = HandleOwner(sync);
                 if (sync.InvokeRequired)
                     sync.Invoke(action, new object[] { });
                 else
@@ -35,10 +36,23 @@ namespace Jalvovio.Libraries.NordaVia
         /// </summary>
         public static TResult SafeInvoke<T,TResult>(this T sync, Func<T ,TResult> callFunction) where T: ISynchronizeInvoke
         {
-            if (sync.InvokeRequired)
-                return(TResult) sync.EndInvoke(sync.BeginInvoke(callFunction, new object[] { sync }));
+            if (HandleOwner(sync).InvokeRequired)
+                return(TResult) HandleOwner(sync).EndInvoke(HandleOwner(sync).BeginInvoke(callFunction, new object[] { sync }));
             else
                 return callFunction(sync);
+        }
+
+        /// <summary>
+        /// The control whose thread owns the window: a control without a handle yet answers for its
+        /// nearest parent that has one, as on .NET. Mono asks the control alone, so without this a
+        /// worker thread would create the handle and own the control from then on.
+        /// </summary>
+        private static ISynchronizeInvoke HandleOwner(ISynchronizeInvoke sync)
+        {
+            Control control = sync as Control;
+            while (control != null && !control.IsHandleCreated && control.Parent != null)
+                control = control.Parent;
+            return control ?? sync;
         }
 
         public static int GetSelectionStart(this TextBox textBox)
