@@ -10,6 +10,20 @@ namespace ConfigLQT.Tests
 {
     public class LibraryTests
     {
+        public class Settings { public int Address = 17; }
+
+        [Fact]
+        public void DataReferenceShowsNumbersAndStoresTheEdit()
+        {
+            var settings = new Settings();
+            var link = new TextBoxDataReference(new TextBox(), settings, "Address");
+            link.SetControlValFromRef();
+            Assert.Equal("17", link.Control.Text);
+            link.Control.Text = "42";
+            link.SetRefValueFromControl();
+            Assert.Equal(42, settings.Address);
+        }
+
         [Fact]
         public void Crc16ReproducesBothProbeFrames()
         {

@@ -196,12 +196,10 @@ namespace ConfigLQT
 				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General != 
 				             MeasuredDataStatus.FREQUENCY_LOW))
 				{
-					if (Data.DataId == MeasuredDataIds.F)
-					{
-						Control.SetBackColor(SystemColors.GradientActiveCaption);
-						if (temp != null)
-							temp.SetFInfoVisibleStatus(false);
-					}
+					Control.SetBackColor(SystemColors.GradientActiveCaption);
+					tool_tip_helper.SetToolTip(Control, "");
+					if (Data.DataId == MeasuredDataIds.F && temp != null)
+						temp.SetFInfoVisibleStatus(false);
 				}
 				else if (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.FREQUENCY_VERY_LOW)
 				{
@@ -210,10 +208,13 @@ namespace ConfigLQT
 						Control.SetBackColor(Color.LightGray);
 						if (temp != null)
 							temp.SetFInfoVisibleStatus(true);
+						tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooLow);
 					}
 					else
+					{
 						Control.SetBackColor(SystemColors.GradientActiveCaption);
-					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooLow);
+						tool_tip_helper.SetToolTip(Control, "");
+					}
 				}
 				else
 				{

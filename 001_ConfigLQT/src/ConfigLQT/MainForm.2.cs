@@ -42,7 +42,7 @@ namespace ConfigLQT
                    
                     // Setting this flag marks the analog output tab as not yet visited, so it is
                     // set up again on the next visit after the connection changes.
-                    AnalogOutputs.Instance.bFirstTimeInLTAnalogtab = true;
+                    bFirstTimeInAnalogtab = true;
                 }
                 // setEnabled is true even in offline mode, so the data fields stay editable there;
                 // only the device-only menus below also check offlineConfigMode.
@@ -65,7 +65,7 @@ namespace ConfigLQT
 
                     // Set on disconnect as well, so that reconnecting to a different device also
                     // makes the analog output tab set itself up again.
-                    AnalogOutputs.Instance.bFirstTimeInLTAnalogtab = true;
+                    bFirstTimeInAnalogtab = true;
                 }
 
                 // --AO1 Reset From LT10
@@ -136,6 +136,7 @@ namespace ConfigLQT
                 pbSystemConnection.Image = systemConnectionForm.SystemConnectionImage;
                 lblMQSysConnDescr1.Text = systemConnectionForm.GetSystemConnectionDescRow1();
                 lblMQSysConnDescr2.Text = systemConnectionForm.GetSystemConnectionDescRow2();
+                lblMQSystemConnectionType.Text = lblSystemConnectionType.Text = SysConnTypeNbr;
 
                 // generate report menu
                 mnuOpen.Enabled = setEnabled;
