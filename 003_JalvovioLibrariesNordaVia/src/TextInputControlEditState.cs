@@ -14,8 +14,10 @@ namespace Jalvovio.Libraries.NordaVia
         UPDATE,
         CLEAR_ALL,
         cancel,
+        /// <summary> A duplicate check ran: the Apply colour is taken again from its result. </summary>
+        DataValidationFailed,
         Dirty = CHANGED, EditChange = CHANGED, changed = CHANGED, Changed = CHANGED, UnwrittenData = CHANGED,
-        outOfRange = OUT_OF_RANGE, UserInputError = OUT_OF_RANGE, DataValidationFailed = OUT_OF_RANGE,
+        outOfRange = OUT_OF_RANGE, UserInputError = OUT_OF_RANGE,
         saved = OK, Normal = OK, VALUE_VALID = OK,
         update = UPDATE,
         sync = CLEAR_ALL, CLEARED = CLEAR_ALL

@@ -72,6 +72,21 @@ namespace ConfigLQT.Tests
         }
 
         [Fact]
+        public void AnEditLeavesApplyEnabledAfterTheDuplicateCheck()
+        {
+            using (var window = new MainWindow())
+            {
+                var edited = new TextBox();
+                window.Form.handleTextInputStateEvent(edited, new Jalvovio.Libraries.NordaVia.TextInputControlEditStateEventArg(Jalvovio.Libraries.NordaVia.TextInputControlEditState.changed));
+                Application.DoEvents();
+                AnalogOutputs.Instance.hasDuplicateInputsAnalog();
+                Application.DoEvents();
+                Assert.True(window.Field<Button>("btnApply").Enabled);
+                Assert.Equal(Color.Yellow, window.Field<Button>("btnApply").BackColor);
+            }
+        }
+
+        [Fact]
         public void ConnectionChangeMakesTheAnalogTabLoadAgain()
         {
             using (var window = new MainWindow())
