@@ -464,6 +464,7 @@ namespace ConfigLQT
 
         private void setConnectConfigMode()
         {
+            this.cbVirtualTransducers.SelectedIndexChanged -= new System.EventHandler(this.cbVirtualTransducers_SelectedIndexChanged);
             this.cbVirtualTransducers.Items.Clear();
             this.cbVirtualTransducers.Enabled = false;
             this.btnApply.Enabled = true;
