@@ -1,0 +1,129 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Jalvovio.Libraries.LqtTransducer;
+using Xunit;
+using static Jalvovio.Libraries.NordaVia.LanguageControl;
+
+namespace ConfigLQT.Tests
+{
+    /// <summary>
+    /// Firmware upgrade of an LQT60F against the device stand-in (stubs/lqt_device.py) on a port of its own.
+    /// </summary>
+    public class FirmwareTests : IDisposable
+    {
+        private const string Port = "/dev/ttyUSB20";
+        private readonly Process device;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly System.Windows.Forms.Timer watcher = new System.Windows.Forms.Timer { Interval = 100 };
+        private readonly Form parent = new Form();
+        private Lqt60F lqt;
+        private string seen;     // the texts of the upgrade dialog or message box the watcher closed
+        private int[] progress;  // the dialog's progress bar then: value, maximum
+
+        private static bool Until(Func<bool> done, int seconds)
+        {
+            var end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        public FirmwareTests()
+        {
+            // CodeBase, not Location: xunit runs a shadow copy.
+            var root = new DirectoryInfo(Path.GetDirectoryName(new Uri(typeof(FirmwareTests).Assembly.CodeBase).LocalPath));
+            while (!File.Exists(Path.Combine(root.FullName, "ConfigLQT.sln")))
+                root = root.Parent;
+            File.Delete(Port);
+            device = Process.Start(new ProcessStartInfo("python3", "stubs/lqt_device.py --port " + Port)
+                { WorkingDirectory = root.FullName, UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.True(Until(() => File.Exists(Port), 10), "the stand-in made no " + Port);
+            Directory.CreateDirectory(dir);
+            IntPtr handle = parent.Handle;
+            // Runs inside the modal loops: closes the upgrade dialog once it has ended, and any message box.
+            watcher.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f is LqtFirmwareUpgradeForm && f.Controls.OfType<Button>().Single().Text == Translations.Close)
+                    {
+                        var bar = f.Controls.OfType<ProgressBar>().Single();
+                        progress = new[] { bar.Value, bar.Maximum };
+                        seen = string.Join("|", f.Controls.OfType<Label>().Select(l => l.Text));
+                        f.Close();
+                    }
+                    else if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        seen = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                        f.Close();
+                    }
+            };
+            watcher.Start();
+        }
+
+        public void Dispose()
+        {
+            watcher.Dispose();
+            lqt?.Disconnect();
+            Thread.Sleep(150);
+            device.Kill();
+            device.WaitForExit();
+            File.Delete(Port);
+            parent.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        private void Connect()
+        {
+            lqt = new Lqt60F(new LqtComPort(Port));
+            lqt.SetParentForm(parent);
+            lqt.Initiate();
+            Assert.True(Until(() => lqt.ConnectionStatus == Transducer.ConnectionStates.Connected, 20), "no connection");
+        }
+
+        /// <summary>An image of 10013 bytes carrying its firmware string, as the stand-in's README convention says.</summary>
+        private string Image(string firmware)
+        {
+            var bytes = new byte[10000];
+            new Random(1).NextBytes(bytes);
+            string path = Path.Combine(dir, firmware + ".bin");
+            File.WriteAllBytes(path, bytes.Concat(Encoding.ASCII.GetBytes(firmware)).Concat(new byte[] { 0x5A }).ToArray());
+            return path;
+        }
+
+        [Fact]
+        public void SmallImageReachesTheEndAndTheDeviceReportsTheNewFirmware()
+        {
+            Connect();
+            Assert.Equal("FWLQT_UV2.10", lqt.Data.ProdData.DeviceData.Status.Firmware);
+            lqt.FirmwareUpgrade("FWLQT_UV2.20.bin", Image("FWLQT_UV2.20"));
+            Assert.True(Until(() => seen != null, 20), "the upgrade dialog did not end");
+            Assert.StartsWith(Translations.FirmwareUpgradeSuccess + "|", seen);
+            Assert.Equal(new[] { 10016, 10016 }, progress);  // padded to whole 32-bit words
+            // The stand-in runs the image only when all the told bytes came; then it restarts.
+            Thread.Sleep(2500);
+            Connect();
+            Assert.Equal("FWLQT_UV2.20", lqt.Data.ProdData.DeviceData.Status.Firmware);
+        }
+
+        [Fact]
+        public void FileThatFailsTheCheckIsRefusedBeforeAnythingIsSent()
+        {
+            Connect();
+            lqt.FirmwareUpgrade("FWLQT_UV2.60.bin", Image("FWLQT_UV2.60"));
+            Assert.Equal("FWLQT_UV2.60.bin - " + Translations.InvalidFirmwareVer + ". This hardware support upgrades up to version 2.49", seen);
+            Assert.Null(typeof(Transducer).GetField("upgradeManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lqt));
+            // FIRMWARE_UPGRADE would have taken the device off the line: it stays connected, as it was.
+            Assert.False(Until(() => lqt.ConnectionStatus != Transducer.ConnectionStates.Connected, 3));
+            Assert.Equal("FWLQT_UV2.10", lqt.Data.ProdData.DeviceData.Status.Firmware);
+        }
+    }
+}
