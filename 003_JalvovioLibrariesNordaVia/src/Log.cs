@@ -42,6 +42,9 @@ namespace Jalvovio.Libraries.NordaVia
         {
             lock (lines)
                 text.Text = lines.ToString();
+            // The newest line in view, nothing selected.
+            text.Select(text.TextLength, 0);
+            text.ScrollToCaret();
         }
     }
 }

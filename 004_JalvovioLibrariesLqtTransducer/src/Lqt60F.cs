@@ -1379,7 +1379,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                 public override List<byte[]> PackData(TransducerData Data)
                 {
-                    return new List<byte[]>();
+                    return new List<byte[]>() { new byte[] { Data.MonitorCoreCommand.Command } };
                 }
 
                 /// <summary>

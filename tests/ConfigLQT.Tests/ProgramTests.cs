@@ -79,7 +79,8 @@ namespace ConfigLQT.Tests
                 var edited = new TextBox();
                 window.Form.handleTextInputStateEvent(edited, new Jalvovio.Libraries.NordaVia.TextInputControlEditStateEventArg(Jalvovio.Libraries.NordaVia.TextInputControlEditState.changed));
                 Application.DoEvents();
-                AnalogOutputs.Instance.hasDuplicateInputsAnalog();
+                // What the analog outputs' duplicate check sends when it has run.
+                window.Form.handleTextInputStateEvent(AnalogOutputs.Instance, new Jalvovio.Libraries.NordaVia.TextInputControlEditStateEventArg(Jalvovio.Libraries.NordaVia.TextInputControlEditState.DataValidationFailed));
                 Application.DoEvents();
                 Assert.True(window.Field<Button>("btnApply").Enabled);
                 Assert.Equal(Color.Yellow, window.Field<Button>("btnApply").BackColor);

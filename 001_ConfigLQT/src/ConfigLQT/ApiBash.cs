@@ -109,9 +109,8 @@ namespace ConfigLQT
 
         static String command_LoadUserXML(String cmd)
         {
-            // The path is everything after the header, including the separating space, so the file
-            // name is passed with that leading space untrimmed.
-            String filepath = cmd.Remove(0, HEADER_COMMAND_LOAD_USER_XML_FILE.Length);
+            // The path is everything after the header and its separating space.
+            String filepath = cmd.Remove(0, HEADER_COMMAND_LOAD_USER_XML_FILE.Length).Trim();
 
             try
             {
@@ -127,7 +126,7 @@ namespace ConfigLQT
 
         static String command_LoadProductionXML(String cmd, TransducerDataForm transducerDataForm)
         {
-            String filepath = cmd.Remove(0, HEADER_COMMAND_LOAD_PRODUCTION_XML_FILE.Length);
+            String filepath = cmd.Remove(0, HEADER_COMMAND_LOAD_PRODUCTION_XML_FILE.Length).Trim();
 
             try
             {
@@ -221,9 +220,18 @@ namespace ConfigLQT
                 String property = parts[0].Trim();
                 String value = parts[1].Trim();
                 Object source = SingleTransducer.Instance;
-                if (SetProperty(source, property, value))
+                try
                 {
-                    return HEADER_OK;
+                    if (SetProperty(source, property, value))
+                    {
+                        return HEADER_OK;
+                    }
+                }
+                catch (Exception e)
+                {
+                    // A member that is no field or property, a null on the way or a value of the
+                    // wrong type.
+                    return HEADER_ERROR + ": " + e.Message;
                 }
                 return HEADER_ERROR;
             }
@@ -234,7 +242,15 @@ namespace ConfigLQT
         {
             String property = cmd.Remove(0, HEADER_READ.Length).Trim();
             Object source = SingleTransducer.Instance;
-            String value = GetProperty(source, property);
+            String value;
+            try
+            {
+                value = GetProperty(source, property);
+            }
+            catch (Exception e)
+            {
+                return HEADER_ERROR + ": " + e.Message;
+            }
             if (value != null)
             {
                 return value;

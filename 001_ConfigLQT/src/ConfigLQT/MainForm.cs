@@ -57,6 +57,12 @@ namespace ConfigLQT
             cbMQ_PrimarySuffixCurrent.DataSource = Enum.GetValues(typeof(AcInputUserCurrent.CurrentDataSuffix));
             cbMQ_FreqFilterPeriods.DataSource = AcInputUserFrequency.FilterLength.GetRange().ToArray();
 
+            // Production build only: the production window first, so the protocol managers below get it.
+            showProductionForm();
+#if PRODUCTION
+            startPipeServer();
+#endif
+
             // On transducer communication error. Show an error dialog with the error message
             Jalvovio.Libraries.LqtTransducer.Transducers.Lqt60FPacketManager1.setMainform(this, transducerDataForm);
 

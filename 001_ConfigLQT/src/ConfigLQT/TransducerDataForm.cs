@@ -3,19 +3,22 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Jalvovio.Libraries.LqtTransducer;
+using Jalvovio.Libraries.NordaVia;
 
 namespace Jalvovio.Libraries.ConfigLQTProduction
 {
     /// <summary>
     /// Production window (plain for now): the device's production data as XML, the system monitor
-    /// (core and profiler values) and an empty tab. Works on SingleTransducer's current device.
+    /// (core and profiler values), an empty tab and a button that shows the log. Works on
+    /// SingleTransducer's current device.
     /// </summary>
     public class TransducerDataForm : Form
     {
         private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
         private readonly TabPage tabEmpty = new TabPage("Empty");
         private readonly TextBox txtProdData = new TextBox { Multiline = true, ReadOnly = true, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill };
-        private readonly PropertyGrid gridCore = new PropertyGrid { Dock = DockStyle.Top, Height = 120, ToolbarVisible = false, HelpVisible = false };
+        private readonly PropertyGrid gridCore = new PropertyGrid { Dock = DockStyle.Top, Height = 200, ToolbarVisible = false, HelpVisible = false };
+        private readonly Label lblMonitor = new Label { Dock = DockStyle.Top, Height = 20 };
         private readonly PropertyGrid gridProfiler = new PropertyGrid { Dock = DockStyle.Fill, ToolbarVisible = false, HelpVisible = false };
 
         public TransducerDataForm()
@@ -25,8 +28,12 @@ namespace Jalvovio.Libraries.ConfigLQTProduction
             var tabMonitor = new TabPage("System monitor");
             tabMonitor.Controls.Add(gridProfiler);
             tabMonitor.Controls.Add(gridCore);
+            tabMonitor.Controls.Add(lblMonitor);
             tabs.TabPages.AddRange(new[] { tabProdData, tabMonitor, tabEmpty });
             Controls.Add(tabs);
+            var btnLog = new Button { Text = "Show log", Dock = DockStyle.Bottom };
+            btnLog.Click += (sender, e) => Log.Show();
+            Controls.Add(btnLog);
             Text = "Transducer data";
             ClientSize = new Size(600, 500);
             UpdateUi();
@@ -44,7 +51,7 @@ namespace Jalvovio.Libraries.ConfigLQTProduction
             }
         }
 
-        /// <summary> Shows the system monitor values; the main form calls it from its update thread. </summary>
+        /// <summary> Shows the system monitor (operational mode, profiler state, core config, profiler values); the main form calls it from its update thread. </summary>
         public void UpdateCoreUi()
         {
             if (InvokeRequired)
@@ -52,7 +59,9 @@ namespace Jalvovio.Libraries.ConfigLQTProduction
                 BeginInvoke((MethodInvoker)UpdateCoreUi);
                 return;
             }
-            gridCore.SelectedObject = SingleTransducer.Instance.TdData.MonitorCoreMeasured;
+            var transducer = SingleTransducer.Instance.Transducer;
+            lblMonitor.Text = "Operational mode: " + transducer.Data.MonitorCoreMeasured.OperationalMode + "    Profiler: " + (transducer.ProfilerStatus ? "on" : "off");
+            gridCore.SelectedObject = SingleTransducer.Instance.TdProdData.MonitorCoreConfig;
             gridProfiler.SelectedObject = SingleTransducer.Instance.SmData;
             gridCore.Refresh();
             gridProfiler.Refresh();
@@ -64,12 +73,13 @@ namespace Jalvovio.Libraries.ConfigLQTProduction
             UpdateUi();
         }
 
-        /// <summary> Asks the device to switch its profiler to the other state (command 1 = on, 0 = off). </summary>
+        /// <summary> Asks the device to switch its profiler to the other state (command 1 = on, 0 = off), then reads the state back into ProfilerStatus. </summary>
         public void ToggleProfilerOnOff()
         {
             var transducer = SingleTransducer.Instance.Transducer;
             transducer.Data.MonitorCoreCommand.Command = (byte)(transducer.ProfilerStatus ? 0 : 1);
             transducer.WriteGroupData(DataGroups.SystemMonitorCommand);
+            transducer.SendMsg(Lqt60F.Ids.SYSTEM_MONITOR_COMMAND_LOAD);
         }
 
         /// <summary> Requests the profiler counters; the reply fills SmData. </summary>
