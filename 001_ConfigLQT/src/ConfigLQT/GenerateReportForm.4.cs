@@ -107,7 +107,7 @@ namespace ConfigLQT
                 fp = fp + 1;
             }
             if (!((SingleTransducer.Instance.TdProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)
-                && (SingleTransducer.Instance.TdProdData.BinaryOutputs.Output1.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)))
+                && (SingleTransducer.Instance.TdProdData.BinaryOutputs.Output2.OutputType == BinaryOutputProdData.BinaryOutputTypes.NA)))
             {
                 g.DrawString(LanguageControl.Translations.BinaryOutputs+":", font_10, Brushes.Black, left + DH_h, top + (DH_a * fp));
                 g.DrawString(BinaryOutputs.Instance.BO1.getRelayDescription(), font_10, Brushes.Black, left + spaceBTwBlocks, top + (DH_a * fp));

@@ -71,6 +71,10 @@ namespace ConfigLQT
 					modbus += "map-001, ";
 					break;
 
+				case ModbusOutputProtocol.InputMap002:
+					modbus += "map-002, ";
+					break;
+
 				case ModbusOutputProtocol.InputMap101:
 					modbus += "map-101, ";
 					break;
