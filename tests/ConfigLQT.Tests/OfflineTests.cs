@@ -16,9 +16,10 @@ namespace ConfigLQT.Tests
             {
                 window.Call("setOfflineConfigMode");
                 var choice = window.Field<ComboBox>("cbVirtualTransducers");
-                choice.SelectedItem = "LQT60-1136-A20";
+                choice.SelectedItem = "LQT60F-1100-A05";
                 Application.DoEvents();
-                var template = VirtualTransducerData.GetTransducerData("LQT60-1136-A20");
+                var template = VirtualTransducerData.GetTransducerData("LQT60F-1100-A05");
+                Assert.Equal("LQT60F-1100-A05", SingleTransducer.Instance.TdProdData.DeviceData.Config.DeviceModel);
                 Assert.Equal(template.UserData.AcInputs.Voltage.PrimaryInput, window.Field<TextBox>("txtMQ_PrimaryVolt").Text);
                 Assert.Equal(template.UserData.AcInputs.Current.SecondaryInput, window.Field<TextBox>("txtMQ_SecondaryCurrent").Text);
 

@@ -201,7 +201,10 @@ namespace ConfigLQT
                 }
                 // Once a real type has been picked, the placeholder is removed so it can't be
                 // selected again. Tabs are removed before being added so none are duplicated.
+                // Detached meanwhile: Mono raises SelectedIndexChanged again for the shifted items.
+                cbVirtualTransducers.SelectedIndexChanged -= cbVirtualTransducers_SelectedIndexChanged;
                 cbVirtualTransducers.Items.Remove(LanguageControl.Translations.SelectType);
+                cbVirtualTransducers.SelectedIndexChanged += cbVirtualTransducers_SelectedIndexChanged;
                 removeTabs();
                 addTabs();
                 updateAll = true;
