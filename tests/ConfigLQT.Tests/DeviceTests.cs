@@ -49,29 +49,11 @@ namespace ConfigLQT.Tests
             dialogCloser.Dispose();
         }
 
-        private static bool Until(Func<bool> done, int seconds)
-        {
-            var end = DateTime.Now.AddSeconds(seconds);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return done();
-        }
-
         private bool Connected => lqt != null && lqt.ConnectionStatus == Transducer.ConnectionStates.Connected;
 
         private void StartDevice(string model)
         {
-            // CodeBase, not Location: xunit runs a shadow copy.
-            var root = new DirectoryInfo(Path.GetDirectoryName(new Uri(typeof(DeviceTests).Assembly.CodeBase).LocalPath));
-            while (!File.Exists(Path.Combine(root.FullName, "ConfigLQT.sln")))
-                root = root.Parent;
-            File.Delete(Port);
-            device = Process.Start(new ProcessStartInfo("python3", "stubs/lqt_device.py --port " + Port + " --model " + model)
-                { WorkingDirectory = root.FullName, UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.True(Until(() => File.Exists(Port), 10), "the stand-in made no " + Port);
+            device = StandIn.Start(Port, model);
             // ConnectTransducer would wait in a dialog for none or several devices.
             Assert.Single(TransducerUtils.ScanTransducers());
         }
@@ -101,7 +83,7 @@ namespace ConfigLQT.Tests
             Assert.NotNull(lqt);
             SingleTransducer.Instance.SetTransducer(lqt);
             SingleTransducer.Instance.Transducer.Initiate();
-            Assert.True(Until(() => Connected, 20), lqt + " did not connect");
+            Assert.True(StandIn.Until(() => Connected, 20), lqt + " did not connect");
         }
 
         private void ReadBackUserData()
@@ -110,7 +92,7 @@ namespace ConfigLQT.Tests
             lqt.SubscribeReceivedGroupSettings(g => { lock (groups) groups.Add(g); });
             lqt.ReadUserData();
             var wanted = new[] { DataGroups.AcInputUserSet, DataGroups.AnalogOutputUserSet, DataGroups.BinaryOutputUserSet, DataGroups.ModbusOutputUserSet };
-            Assert.True(Until(() => { lock (groups) return wanted.All(groups.Contains); }, 15), "user data did not come back");
+            Assert.True(StandIn.Until(() => { lock (groups) return wanted.All(groups.Contains); }, 15), "user data did not come back");
         }
 
         [Fact]
@@ -121,7 +103,7 @@ namespace ConfigLQT.Tests
                 StartDevice(model);
                 Connect();
                 Assert.StartsWith(model + "-", lqt.Data.ProdData.DeviceData.Config.DeviceModel);
-                Assert.True(Until(() => lqt.Data.MeasuredData.F123.Value.ParseAndGetDouble() > 0, 10), model + " measured nothing");
+                Assert.True(StandIn.Until(() => lqt.Data.MeasuredData.F123.Value.ParseAndGetDouble() > 0, 10), model + " measured nothing");
                 Assert.InRange(lqt.Data.MeasuredData.F123.Value.ParseAndGetDouble(), 49.9, 50.1);
                 Stop();
             }
@@ -152,7 +134,7 @@ namespace ConfigLQT.Tests
                 {
                     // As the restart menu: restart, wait for Connected, read the user data.
                     lqt.Restart();
-                    Assert.True(Until(() => Connected, 20), "not connected after the restart");
+                    Assert.True(StandIn.Until(() => Connected, 20), "not connected after the restart");
                 }
                 user.DeviceData.SystemConnection = SystemConnectionTypes.SC_00;
                 user.AcInputs.Voltage.PrimaryInput = user.AcInputs.Current.PrimaryInput = "1";
@@ -190,8 +172,36 @@ namespace ConfigLQT.Tests
             Process.Start("kill", "-STOP " + device.Id).WaitForExit();
             var watch = Stopwatch.StartNew();
             lqt.WriteUserData();
-            Assert.True(Until(() => !Connected, 20), "still connected after 20 s; error boxes: " + string.Join(" / ", dialogs));
+            Assert.True(StandIn.Until(() => !Connected, 20), "still connected after 20 s; error boxes: " + string.Join(" / ", dialogs));
             Assert.InRange(watch.Elapsed.TotalSeconds, 5, 20);
+        }
+    }
+
+    /// <summary> Starts the device stand-in (stubs/lqt_device.py) on a port, and waits in a message loop. </summary>
+    internal static class StandIn
+    {
+        public static bool Until(Func<bool> done, int seconds)
+        {
+            var end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        public static Process Start(string port, string model)
+        {
+            // CodeBase, not Location: xunit runs a shadow copy.
+            var root = new DirectoryInfo(Path.GetDirectoryName(new Uri(typeof(StandIn).Assembly.CodeBase).LocalPath));
+            while (!File.Exists(Path.Combine(root.FullName, "ConfigLQT.sln")))
+                root = root.Parent;
+            File.Delete(port);
+            var device = Process.Start(new ProcessStartInfo("python3", "stubs/lqt_device.py --port " + port + " --model " + model)
+                { WorkingDirectory = root.FullName, UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.True(Until(() => File.Exists(port), 10), "the stand-in made no " + port);
+            return device;
         }
     }
 }

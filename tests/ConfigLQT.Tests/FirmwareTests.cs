@@ -26,27 +26,9 @@ namespace ConfigLQT.Tests
         private string seen;     // the texts of the upgrade dialog or message box the watcher closed
         private int[] progress;  // the dialog's progress bar then: value, maximum
 
-        private static bool Until(Func<bool> done, int seconds)
-        {
-            var end = DateTime.Now.AddSeconds(seconds);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return done();
-        }
-
         public FirmwareTests()
         {
-            // CodeBase, not Location: xunit runs a shadow copy.
-            var root = new DirectoryInfo(Path.GetDirectoryName(new Uri(typeof(FirmwareTests).Assembly.CodeBase).LocalPath));
-            while (!File.Exists(Path.Combine(root.FullName, "ConfigLQT.sln")))
-                root = root.Parent;
-            File.Delete(Port);
-            device = Process.Start(new ProcessStartInfo("python3", "stubs/lqt_device.py --port " + Port)
-                { WorkingDirectory = root.FullName, UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.True(Until(() => File.Exists(Port), 10), "the stand-in made no " + Port);
+            device = StandIn.Start(Port, "LQT60F");
             Directory.CreateDirectory(dir);
             IntPtr handle = parent.Handle;
             // Runs inside the modal loops: closes the upgrade dialog once it has ended, and any message box.
@@ -86,7 +68,7 @@ namespace ConfigLQT.Tests
             lqt = new Lqt60F(new LqtComPort(Port));
             lqt.SetParentForm(parent);
             lqt.Initiate();
-            Assert.True(Until(() => lqt.ConnectionStatus == Transducer.ConnectionStates.Connected, 20), "no connection");
+            Assert.True(StandIn.Until(() => lqt.ConnectionStatus == Transducer.ConnectionStates.Connected, 20), "no connection");
         }
 
         /// <summary>An image of 10013 bytes carrying its firmware string, as the stand-in's README convention says.</summary>
@@ -105,7 +87,7 @@ namespace ConfigLQT.Tests
             Connect();
             Assert.Equal("FWLQT_UV2.10", lqt.Data.ProdData.DeviceData.Status.Firmware);
             lqt.FirmwareUpgrade("FWLQT_UV2.20.bin", Image("FWLQT_UV2.20"));
-            Assert.True(Until(() => seen != null, 20), "the upgrade dialog did not end");
+            Assert.True(StandIn.Until(() => seen != null, 20), "the upgrade dialog did not end");
             Assert.StartsWith(Translations.FirmwareUpgradeSuccess + "|", seen);
             Assert.Equal(new[] { 10016, 10016 }, progress);  // padded to whole 32-bit words
             // The stand-in runs the image only when all the told bytes came; then it restarts.
@@ -122,7 +104,7 @@ namespace ConfigLQT.Tests
             Assert.Equal("FWLQT_UV2.60.bin - " + Translations.InvalidFirmwareVer + ". This hardware support upgrades up to version 2.49", seen);
             Assert.Null(typeof(Transducer).GetField("upgradeManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lqt));
             // FIRMWARE_UPGRADE would have taken the device off the line: it stays connected, as it was.
-            Assert.False(Until(() => lqt.ConnectionStatus != Transducer.ConnectionStates.Connected, 3));
+            Assert.False(StandIn.Until(() => lqt.ConnectionStatus != Transducer.ConnectionStates.Connected, 3));
             Assert.Equal("FWLQT_UV2.10", lqt.Data.ProdData.DeviceData.Status.Firmware);
         }
     }
