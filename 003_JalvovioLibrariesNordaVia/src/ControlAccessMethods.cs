@@ -36,8 +36,9 @@ namespace Jalvovio.Libraries.NordaVia
         /// </summary>
         public static TResult SafeInvoke<T,TResult>(this T sync, Func<T ,TResult> callFunction) where T: ISynchronizeInvoke
         {
-            if (HandleOwner(sync).InvokeRequired)
-                return(TResult) HandleOwner(sync).EndInvoke(HandleOwner(sync).BeginInvoke(callFunction, new object[] { sync }));
+            ISynchronizeInvoke owner = HandleOwner(sync);
+            if (owner.InvokeRequired)
+                return(TResult) owner.EndInvoke(owner.BeginInvoke(callFunction, new object[] { sync }));
             else
                 return callFunction(sync);
         }

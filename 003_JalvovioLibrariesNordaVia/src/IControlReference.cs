@@ -10,7 +10,7 @@ namespace Jalvovio.Libraries.NordaVia
         public Control Control { get; protected set; }
 
         /// <summary> Empties the control. </summary>
-        public abstract void Clear();
+        public virtual void Clear() { Control.Text = ""; }
 
         /// <summary> Control to data. </summary>
         public abstract void SetRefValueFromControl();

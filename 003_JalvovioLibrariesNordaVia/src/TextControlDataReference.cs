@@ -23,7 +23,6 @@ namespace Jalvovio.Libraries.NordaVia
             ctrl.Text = ReferenceData.GetValue()?.ToString();
         }
 
-        public override void Clear() { Control.Text = ""; }
         public override void SetRefValueFromControl() { SetDataToText(); }
         public override void SetControlValFromRef() { SetTextToData(); }
 
@@ -51,7 +50,6 @@ namespace Jalvovio.Libraries.NordaVia
             lbl.Text = ReferenceData.GetValue()?.ToString();
         }
 
-        public override void Clear() { Control.Text = ""; }
         public override void SetRefValueFromControl() { SetDataToText(); }
         public override void SetControlValFromRef() { SetTextToData(); }
 
@@ -81,7 +79,6 @@ namespace Jalvovio.Libraries.NordaVia
             TxtBox.Text = ReferenceData.GetValue()?.ToString();
         }
 
-        public override void Clear() { Control.Text = ""; }
         public override void SetRefValueFromControl() { SetDataToText(); }
         public override void SetControlValFromRef() { SetTextToData(); }
 

@@ -3,11 +3,12 @@ using System.Windows.Forms;
 namespace Jalvovio.Libraries.NordaVia
 {
     /// <summary>
-    /// One tooltip for a control that is updated from any thread.
+    /// Sets a control's tooltip from any thread. One ToolTip serves every control, so a control
+    /// bound anew keeps a single tooltip text.
     /// </summary>
     public class ToolTipHelper
     {
-        private readonly ToolTip toolTip = new ToolTip();
+        private static readonly ToolTip toolTip = new ToolTip();
 
         public void SetToolTip(Control control, string text)
         {

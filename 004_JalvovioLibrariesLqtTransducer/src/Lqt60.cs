@@ -1171,8 +1171,8 @@ namespace Jalvovio.Libraries.LqtTransducer
             }
 
             /// <summary>
-            /// Three packets tagged 1 to 3, each with two outputs: accuracy, max load and nominal
-            /// range (16 fractional bits), then the unit and polarity names padded to two
+            /// Three packets tagged 1 to 3, each with two outputs: accuracy, nominal range and max
+            /// load (16 fractional bits), then the unit and polarity names padded to two
             /// characters.
             /// </summary>
             public class AnalogOutputConf : IPacketPackExtract

@@ -1028,7 +1028,7 @@ namespace Jalvovio.Libraries.LqtTransducer
             }
 
             /// <summary>
-            /// Six outputs, 16 bytes each: Accuracy, MaxLoad and NominalRange scaled by 2^16, then
+            /// Six outputs, 16 bytes each: Accuracy, NominalRange and MaxLoad scaled by 2^16, then
             /// 2-character Unit and Polarity codes.
             /// </summary>
             public class AnalogOutputConf : IPacketPackExtract

@@ -189,13 +189,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         private List<string> getProtocolTexts()
         {
             List<string> texts = new List<string>();
-            // Protocol lists are looked up by device model; models not in the table fall back to
-            // the "Default" list of three input maps.
-            var protocols = protocolDeviceNameLut["Default"];
-            if (protocolDeviceNameLut.Keys.Contains(this.deviceModel))
-            {
-                protocols = protocolDeviceNameLut[this.deviceModel];
-            }
+            var protocols = getProtocols();
 
             // Combo box positions match the order of this model's protocol array, so the index
             // picked by the user maps straight back to that array.
@@ -212,13 +206,9 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// <returns>The modbus protocol selection not yet applied to the object.</returns>
         private ModbusOutputProtocol getProtocolEnumFromSelectedIndex()
         {
-            // This must do the same lookup as getProtocolTexts, or a combo box index would be
-            // resolved against a different array than the one that filled the list.
-            var protocols = protocolDeviceNameLut["Default"];
-            if (protocolDeviceNameLut.Keys.Contains(this.deviceModel))
-            {
-                protocols = protocolDeviceNameLut[this.deviceModel];
-            }
+            // The same array as getProtocolTexts, or a combo box index would be resolved against a
+            // different array than the one that filled the list.
+            var protocols = getProtocols();
 
             int protocolInd = cbProtocol.GetCoboBoxIndex();
             // A negative or too large index, for example when nothing is selected, falls back to
@@ -234,18 +224,25 @@ namespace Jalvovio.Libraries.LqtTransducer
         }
 
         /// <summary>
+        /// This model's protocols, in combo box order. Protocol lists are looked up by device model;
+        /// models not in the table fall back to the "Default" list of three input maps.
+        /// </summary>
+        private ModbusOutputProtocol[] getProtocols()
+        {
+            if (protocolDeviceNameLut.Keys.Contains(this.deviceModel))
+            {
+                return protocolDeviceNameLut[this.deviceModel];
+            }
+            return protocolDeviceNameLut["Default"];
+        }
+
+        /// <summary>
         /// Gets the combo box index of the stored protocol: its position in this model's protocol
-        /// array, the list getProtocolTexts fills the combo box from (-1 when not listed).
+        /// array (-1 when not listed).
         /// </summary>
         private int getProtocolIndex()
         {
-            var protocols = protocolDeviceNameLut["Default"];
-            if (protocolDeviceNameLut.Keys.Contains(this.deviceModel))
-            {
-                protocols = protocolDeviceNameLut[this.deviceModel];
-            }
-
-            return protocols.ToList().IndexOf(userOutput.Map);
+            return System.Array.IndexOf(getProtocols(), userOutput.Map);
         }
 
         /// <summary>

@@ -43,17 +43,33 @@ namespace ConfigLQT.Tests
         [Fact]
         public void AUserSwitchChangesTheOfferedVirtualTransducersAndModelNames()
         {
-            using (var window = new MainWindow())
+            // The program reads ConfigLQT.ini from its working directory at start.
+            string start = Directory.GetCurrentDirectory(), dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "ConfigLQT.ini"), "<AppConfiguration><UserMappingList><User Name=\"Jalvovio\" />"
+                + "<User Name=\"PrivateLabel\"><ModelName Model=\"LQT60-1135-A44\" Name=\"PL600-1135-A44\" />"
+                + "<VirtualTransducer>LQT60-1135-A44</VirtualTransducer><VirtualTransducer>LT10I-110000</VirtualTransducer></User>"
+                + "</UserMappingList></AppConfiguration>");
+            Directory.SetCurrentDirectory(dir);
+            try
             {
-                var users = window.Field<ToolStripMenuItem>("mnuSettingsUser");
-                Assert.Equal(2, users.DropDownItems.Count);
-                window.Call("initcbVirtualTransducers");
-                int all = window.Field<ComboBox>("cbVirtualTransducers").Items.Count;
+                using (var window = new MainWindow())
+                {
+                    var users = window.Field<ToolStripMenuItem>("mnuSettingsUser");
+                    Assert.Equal(2, users.DropDownItems.Count);
+                    window.Call("initcbVirtualTransducers");
+                    int all = window.Field<ComboBox>("cbVirtualTransducers").Items.Count;
 
-                users.DropDownItems[1].PerformClick();
-                var offered = window.Field<ComboBox>("cbVirtualTransducers").Items;
-                Assert.True(offered.Count < all);
-                Assert.Contains("PL600-1135-A44", offered.Cast<object>().Select(o => o.ToString()));
+                    users.DropDownItems[1].PerformClick();
+                    var offered = window.Field<ComboBox>("cbVirtualTransducers").Items;
+                    Assert.True(offered.Count < all);
+                    Assert.Contains("PL600-1135-A44", offered.Cast<object>().Select(o => o.ToString()));
+                }
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(start);
+                Directory.Delete(dir, true);
             }
         }
     }

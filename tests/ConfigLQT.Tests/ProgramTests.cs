@@ -67,7 +67,7 @@ namespace ConfigLQT.Tests
             data.MeasuredData.Data_Status_General = MeasuredDataStatus.FREQUENCY_VERY_LOW;
             voltage.Control.Visible = true;
             voltage.UpdateControlValue();
-            var toolTip = (ToolTip)typeof(Jalvovio.Libraries.NordaVia.ToolTipHelper).GetField("toolTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(voltage.tool_tip_helper);
+            var toolTip = (ToolTip)typeof(Jalvovio.Libraries.NordaVia.ToolTipHelper).GetField("toolTip", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             Assert.Equal("", toolTip.GetToolTip(voltage.Control));
         }
 

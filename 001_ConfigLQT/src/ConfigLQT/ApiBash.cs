@@ -220,18 +220,9 @@ namespace ConfigLQT
                 String property = parts[0].Trim();
                 String value = parts[1].Trim();
                 Object source = SingleTransducer.Instance;
-                try
+                if (SetProperty(source, property, value))
                 {
-                    if (SetProperty(source, property, value))
-                    {
-                        return HEADER_OK;
-                    }
-                }
-                catch (Exception e)
-                {
-                    // A member that is no field or property, a null on the way or a value of the
-                    // wrong type.
-                    return HEADER_ERROR + ": " + e.Message;
+                    return HEADER_OK;
                 }
                 return HEADER_ERROR;
             }
@@ -242,15 +233,7 @@ namespace ConfigLQT
         {
             String property = cmd.Remove(0, HEADER_READ.Length).Trim();
             Object source = SingleTransducer.Instance;
-            String value;
-            try
-            {
-                value = GetProperty(source, property);
-            }
-            catch (Exception e)
-            {
-                return HEADER_ERROR + ": " + e.Message;
-            }
+            String value = GetProperty(source, property);
             if (value != null)
             {
                 return value;

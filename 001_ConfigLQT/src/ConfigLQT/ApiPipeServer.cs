@@ -45,7 +45,15 @@ namespace Jalvovio.Libraries.ConfigLQTProduction
                         String line;
                         while ((line = reader.ReadLine()) != null)
                         {
-                            eventHandler(this, new ApiPipeServerEventArgs { EventType = ApiPipeServerEventArgs.EVENT_TYPE.NEW_MESSAGE, StringMsg = line });
+                            try
+                            {
+                                eventHandler(this, new ApiPipeServerEventArgs { EventType = ApiPipeServerEventArgs.EVENT_TYPE.NEW_MESSAGE, StringMsg = line });
+                            }
+                            catch (Exception e)
+                            {
+                                // A command that failed, e.g. a member that is no field or property.
+                                QueueBackToClient.Enqueue("ERROR: " + e.Message);
+                            }
                             String reply;
                             while (!QueueBackToClient.TryDequeue(out reply))
                             {

@@ -115,6 +115,8 @@ namespace ConfigLQT
             this.buttonAdjustDown = new Button { Name = "buttonAdjustDown", Text = "v", Width = 30 };
             this.radioButtonDrawLabelInputSelectPrimary = new RadioButton { Name = "radioButtonDrawLabelInputSelectPrimary", Text = "Primary", Checked = true, AutoSize = true };
             this.radioButtonDrawLabelInputSelectSecondary = new RadioButton { Name = "radioButtonDrawLabelInputSelectSecondary", Text = "Secondary", AutoSize = true };
+            this.radioButtonDrawLabelInputSelectPrimary.CheckedChanged += new System.EventHandler(this.tb_TextChanged);
+            this.radioButtonDrawLabelInputSelectSecondary.CheckedChanged += new System.EventHandler(this.tb_TextChanged);
             this.btnPrintLQTconfigLbl = new Button { Name = "btnPrintLQTconfigLbl", Text = "Print label", AutoSize = true };
             this.pbLQTconfigReportA4 = new PictureBox { Name = "pbLQTconfigReportA4", BackColor = Color.White, BorderStyle = BorderStyle.FixedSingle, Size = new Size(795, 1124) };
             this.btnPrintLQTconfigReportA4 = new Button { Name = "btnPrintLQTconfigReportA4", Text = "Print report", AutoSize = true };

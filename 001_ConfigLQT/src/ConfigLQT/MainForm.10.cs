@@ -20,8 +20,8 @@ namespace ConfigLQT
 		static MainForm()
 		{
 			// Maps each user input type to the connection types offered for it. Wider types
-			// include the narrower ones, so CONN_EUROPEAN_4W_WYE offers all eight AC types,
-			// CONN_3WAC offers CONN_1WAC and itself, and the DC types offer only themselves.
+			// include the narrower ones, so SC_11 offers all eight AC types,
+			// SC_01 offers SC_00 and itself, and the DC types offer only themselves.
 			UserSystemInputLut = new Dictionary<SystemConnectionTypes, SystemConnectionTypes[]>()
 			{
 				{SystemConnectionTypes.SC_00, new []{SystemConnectionTypes.SC_00}},
@@ -98,7 +98,7 @@ namespace ConfigLQT
 
 				if (temp != null)
 				{
-					// Line-to-line values are hidden for CONN_3WAC, CONN_4WDC and CONN_2WDC and
+					// Line-to-line values are hidden for SC_01, SC_21 and SC_22 and
 					// shown for every other connection.
 					if (SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.SC_01
 					    || SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.SC_21
@@ -111,7 +111,7 @@ namespace ConfigLQT
 				Control.SetText(Data.ValueAndUnit);
 
 				// The branches are checked in order and only the first match applies. While the
-				// general status is F_REFERENCE, every control except FLevel shows the missing ADC
+				// general status is ADC_MISSING, every control except F shows the missing ADC
 				// tooltip, and per-channel overflow or ambiguity is not shown.
 				if (Data.DataId != MeasuredDataIds.F
 				    && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.ADC_MISSING))
@@ -179,7 +179,7 @@ namespace ConfigLQT
 				else if (Data.DataId == MeasuredDataIds.F
 				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.FREQUENCY_VERY_HIGH))
 				{
-					// For F_NOT_VALID, only the background depends on the firmware prefix: grey
+					// For FREQUENCY_VERY_HIGH, only the background depends on the firmware prefix: grey
 					// for "FWLQT", orange otherwise. The tooltip is the same in both cases.
 					if (Data.data.ProdData.DeviceData.Status.Firmware.StartsWith("FWLQT"))
 					{
@@ -218,8 +218,8 @@ namespace ConfigLQT
 				}
 				else
 				{
-					// This branch is reached only when the general status is F_TOO_LOW and the
-					// control is not FLevel, since every other status is taken by the branches
+					// This branch is reached only when the general status is FREQUENCY_LOW and the
+					// control is not F, since every other status is taken by the branches
 					// above.
 					Control.SetBackColor(SystemColors.GradientActiveCaption);
 					tool_tip_helper.SetToolTip(Control, "");

@@ -305,7 +305,7 @@ namespace ConfigLQT
                     }
                 }
 
-                // When the interface is 0, the tab is shown unless both outputs are enerScale.
+                // When the interface is 0, the tab is shown unless both outputs are NA.
                 // When it is 1, no tab is shown. When it is 2, the tab is always shown. Any other
                 // value shows no tab and enables no binary group.
                 if (SingleTransducer.Instance.Transducer.Data.ProdData.MonitorCoreConfig.OutputInterfaceBinary == 0)
@@ -322,7 +322,7 @@ namespace ConfigLQT
                     //assumption here is that GPIO identity  bit is not set   gpio = 1 the toggle switch goes off and sets min seconds to o
                     if (SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs != null && SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1 != null && SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2 != null)
                     {
-                        // Both outputs are forced to enerScale, but only when the output objects
+                        // Both outputs are forced to NA, but only when the output objects
                         // exist.
                         SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType = BinaryOutputProdData.BinaryOutputTypes.NA;
                         SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType = BinaryOutputProdData.BinaryOutputTypes.NA;

@@ -199,10 +199,7 @@ namespace ConfigLQT
         {
             ToolStripMenuItem tsI = sender as ToolStripMenuItem;
             this.userMapping.CurrentUser = tsI.Tag.ToString();
-            lblDeviceModel.Text = this.userMapping.TranslateType(
-                SingleTransducer.Instance.TdProdData.DeviceData.Config.DeviceModel, 
-                SingleTransducer.Instance.TdProdData.DeviceData.Config.NominalFrequency);
-            pictureBoxCompany.Image = this.userMapping.LogoGui;
+            setUserMapping();
             this.initcbVirtualTransducers();
         } // end userMenuItem_Click
 

@@ -63,7 +63,8 @@ namespace ConfigLQT
 
         protected override void OnVisibleChanged(EventArgs e)
         {
-            if (Visible)
+            // Shown: start from the data; closed without OK: the data's connection again.
+            if (Visible || DialogResult != DialogResult.OK)
                 SyncronizeSystemConnection();
             base.OnVisibleChanged(e);
         }

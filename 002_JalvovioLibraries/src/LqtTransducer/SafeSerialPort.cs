@@ -36,7 +36,8 @@ namespace Jalvovio.Libraries.LqtTransducer
 
         private void pollDataReceived()
         {
-            while (IsOpen)
+            Stream stream = theBaseStream;
+            while (IsOpen && theBaseStream == stream)
             {
                 try
                 {
