@@ -22,7 +22,10 @@ in ASCII, in the form the device reports it, e.g. "FWLQT_UV2.20" for the default
 after it, e.g. FWLQT_UV2.20.bin. After 02 'E' the device answers with that firmware string; an
 image without one leaves the version as it was.
 
-Start: python3 stubs/lqt_device.py --port /dev/ttyUSB0 [--model LQT60F|LT10|LQT60]
+Start: python3 stubs/lqt_device.py --port /dev/ttyUSB0 [--model LQT60F|LT10|LQT60] [--connection 05]
+--connection sets the production system connection (first byte of the device configuration), by the
+code the program shows; the program offers the connections DeviceProdData.ConfigurableConnectionTypes
+lists for it.
 The program opens the pty only with stubs/ptyfix.so preloaded (see that file). Stop it with a
 signal (SIGTERM/SIGINT remove the link); killing it is how a test makes the device go silent.
 """
@@ -38,6 +41,9 @@ UPDATES = {0x30: 0x31, 0x40: 0x41, 0x50: 0x51, 0x60: 0x61, 0x70: 0x71, 0x73: 0x7
            0x700: 0x701, 0x800: 0x801, 0x900: 0x901, 0xA00: 0xA01}
 SAVES = {0x42, 0x52, 0x62, 0x72, 0x82, 0x92, 0x102, 0x151, 0x602, 0x702, 0x802, 0x902, 0xA02}
 LQT60_TAGGED = {0x600, 0x80, 0x70, 0x40, 0x60}  # LQT60 writes these in packets tagged 1, 2, 3
+# code shown -> SystemConnectionTypes value
+CONNECTIONS = {'00': 0x00, '01': 0x01, '02': 0x02, '03': 0x03, '04': 0x04, '05': 0x05, '09': 0x06,
+               '11': 0x07, '11F': 0x08, '21': 0x15, '22': 0x16}
 BOOT = {'stage': 'I', 'len': None, 'acked': 0, 'bad': False}
 
 
@@ -116,14 +122,14 @@ def ao_user(outs, lqt60):
     return out
 
 
-def settings(model):
+def settings(model, conn):
     lqt60 = model == 'LQT60'
     ao = [(0.2, 20, 750, 'mA', 'UP'), (0.2, 10, 2000, 'V', 'BP')]
     ao_pts = [(1, 0x08, 0, [(0, 4, 1), (3464, 20, 1)]),                               # P: 0..3464 W -> 4..20 mA
               (1, 0x28, 0x8000 if lqt60 else 0x7FFF, [(-5, -10, 1), (0, 0, 1), (5, 10, 1)])]  # IS1: +-5 A -> +-10 V
     if model == 'LT10':
         s = {
-            0x601: dev_conf(0x00, 'LT10-U400-A1', 'LT24-00412', '24 V DC', 1),
+            0x601: dev_conf(conn, 'LT10-U400-A1', 'LT24-00412', '24 V DC', 1),
             0x81: ac_block(5, 6, 'NANANA') + ac_block(400, 480, 'UPNANA') + b'\0',
             0x74: ac_cal([2 ** 20] * 3 + [1, 1e3, 1e3, 1e5, 1e3, 1e3, 1e5, 1e6, 1e6, 1e5]),
             0x1000: struct.pack('>I', 0),
@@ -134,8 +140,8 @@ def settings(model):
             0xA01: struct.pack('<fI', 5e-6, 10)}
         return {k: bytearray(v) for k, v in s.items()}
     s = {
-        0x601: dev_conf(0x03, 'LQT60-1133-A22', '6022-03318', '85-265 V AC', 0x55) if lqt60 else
-        dev_conf(0x03, 'LQT60F-303-A22', '6F24-01187', '24-230 V AC/DC', 1),
+        0x601: dev_conf(conn, 'LQT60-1133-A22', '6022-03318', '85-265 V AC', 0x55) if lqt60 else
+        dev_conf(conn, 'LQT60F-303-A22', '6F24-01187', '24-230 V AC/DC', 1),
         0x81: ac_block(5, 6, 'UPUPUP') + ac_block(400, 480, 'UPUPUP') + (b'' if lqt60 else b'\0'),
         0x71: ac_cal([2 ** 20] * 4 + [1e5] * 9),
         0x1000: struct.pack('>I', 2),
@@ -176,11 +182,11 @@ def measured(t):
 
 
 class Device:
-    def __init__(self, model, write):
+    def __init__(self, model, write, conn=None):
         self.model, self.lqt60, self.write = model, model == 'LQT60', write
         self.fw = {'LQT60F': 'FWLQT_UV2.10', 'LT10': 'FWLT_UV1.20', 'LQT60': 'FWF205UV1.12'}[model]
         self.hang, self.save = (0xDEAD, 0x666) if self.lqt60 else (0xDB01, 0x6666)
-        self.ram = settings(model)
+        self.ram = settings(model, CONNECTIONS[conn or ('00' if model == 'LT10' else '03')])
         self.flash = {k: bytearray(v) for k, v in self.ram.items()}
         self.buf, self.parts, self.tags, self.boot, self.mute_until, self.cursor = bytearray(), {}, {}, None, 0, 0
 
@@ -370,6 +376,7 @@ def main():
     ap = argparse.ArgumentParser(description=__doc__.splitlines()[0])
     ap.add_argument('--port', default='/dev/ttyUSB0', help='name the program opens (a symlink to the pty is made there)')
     ap.add_argument('--model', default='LQT60F', choices=['LQT60F', 'LT10', 'LQT60'])
+    ap.add_argument('--connection', choices=list(CONNECTIONS), help='production system connection (default 03, LT10 00)')
     args = ap.parse_args()
     master, slave = pty.openpty()
     tty.setraw(slave)  # the slave stays open here too, so the program may open and close it freely
@@ -377,7 +384,7 @@ def main():
         os.unlink(args.port)
     os.symlink(os.ttyname(slave), args.port)
     signal.signal(signal.SIGTERM, lambda *a: sys.exit(0))
-    dev = Device(args.model, lambda b: os.write(master, b))
+    dev = Device(args.model, lambda b: os.write(master, b), args.connection)
     print('%s stand-in on %s (%s)' % (args.model, args.port, os.ttyname(slave)), flush=True)
     try:
         while True:
