@@ -76,18 +76,16 @@ namespace ConfigLQT
 
         private static string descRow2(SystemConnectionTypes type) { return LanguageControl.GetTranslation("SysConnDescr2_Type_" + code(type)); }
 
-        /// <summary> A plain picture of the choice: its number and both description rows. </summary>
+        /// <summary> A plain picture of the choice: its number alone, so it holds no translated text. </summary>
         private static Image drawImage(SystemConnectionTypes type)
         {
             var image = new Bitmap(424, 85);
             using (var g = Graphics.FromImage(image))
             using (var big = new Font(FontFamily.GenericSansSerif, 22F, FontStyle.Bold))
-            using (var small = new Font(FontFamily.GenericSansSerif, 9F))
             {
                 g.Clear(Color.White);
                 g.DrawRectangle(Pens.Gray, 0, 0, image.Width - 1, image.Height - 1);
                 g.DrawString(type.GetEnumDescription(), big, Brushes.Black, 8, 20);
-                g.DrawString(descRow1(type) + Environment.NewLine + descRow2(type), small, Brushes.Black, new RectangleF(110, 12, 306, 64));
             }
             return image;
         }
