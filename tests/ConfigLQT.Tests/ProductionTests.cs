@@ -42,6 +42,13 @@ namespace ConfigLQT.Tests
         }
 
         [Fact]
+        public void WriteOfAnIntFieldChangesIt()
+        {
+            Assert.Equal("OK", Execute("WRITE SingleTransducer.Instance.TdProdData.FrequencyConfig.FrequencyCorrectionEpsilon=12"));
+            Assert.Equal(12, SingleTransducer.Instance.TdProdData.FrequencyConfig.FrequencyCorrectionEpsilon);
+        }
+
+        [Fact]
         public void ACommandSentThroughThePipeComesBackWithItsReply()
         {
             var server = new ApiPipeServer();

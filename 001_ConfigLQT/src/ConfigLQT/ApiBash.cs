@@ -243,8 +243,9 @@ namespace ConfigLQT
 
         /// <summary>
         /// Walks a dot-separated member path from source and assigns the text value to the last
-        /// member, converting it to bool, enum or int by the current value's runtime type. Returns
-        /// false for an unknown member or an unparsable value.
+        /// member, converting it to bool, enum or int by the current value's runtime type, or by the
+        /// declared type while the value is null. Returns false for an unknown member or an
+        /// unparsable value.
         /// </summary>
         private static bool SetProperty(Object source, String target, String value)
         {
@@ -279,9 +280,10 @@ namespace ConfigLQT
             property = source.GetType().GetProperty(queryarray[queryarray.Length - 1]);
             if (property != null)
             {
-                // The target type is taken from the current value, not the declared type, so a
-                // property currently holding null throws here.
-                Type type = property.GetValue(source, null).GetType();
+                // The target type is taken from the current value, or from the declared type when
+                // the property currently holds null.
+                Object current = property.GetValue(source, null);
+                Type type = current != null ? current.GetType() : property.PropertyType;
                 if (type == typeof(Boolean))
                 {
                     bool boolval = true;
@@ -324,9 +326,10 @@ namespace ConfigLQT
             }
             else if (members != null && members.Length > 0)
             {
-                // Fields support bool and enum only; an int field falls through to the raw string
+                // Fields support bool, enum and int; other types fall through to the raw string
                 // assignment below.
-                Type type = ((FieldInfo)members[0]).GetValue(source).GetType();
+                Object current = ((FieldInfo)members[0]).GetValue(source);
+                Type type = current != null ? current.GetType() : ((FieldInfo)members[0]).FieldType;
                 if (type == typeof(Boolean))
                 {
                     bool boolval = true;
@@ -349,6 +352,16 @@ namespace ConfigLQT
                     {
                         return false;
                     }
+                }
+                if (type.Equals(typeof(Int32)))
+                {
+                    Int32 intval = 0;
+                    if (Int32.TryParse(value, out intval))
+                    {
+                        ((FieldInfo)members[0]).SetValue(source, intval);
+                        return true;
+                    }
+                    return false;
                 }
                 ((FieldInfo)members[0]).SetValue(source, value);
                 return true;
