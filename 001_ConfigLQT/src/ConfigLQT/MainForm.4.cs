@@ -704,7 +704,12 @@ namespace ConfigLQT
                     timer.Tick += delegate
                     {
                         // This is just here to see if the restart process hung up for some reason
-                        if (++timerTicks == 1600) timer.Stop();
+                        if (++timerTicks == 1600)
+                        {
+                            timer.Stop();
+                            restartModal.Close();
+                            return;
+                        }
 
                         if (SingleTransducer.Instance.Transducer.ConnectionStatus == Transducer.ConnectionStates.Connected)
                         {
