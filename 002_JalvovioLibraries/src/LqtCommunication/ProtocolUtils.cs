@@ -19,9 +19,9 @@ namespace Jalvovio.Libraries.LqtCommunication
                 // if this byte matches the value to escape in any of the escape patterns, add in the escape
                 if (escapePatterns.Any(e => dataByte == e.ValToEscape))
                 {
-                    // The marker written here is always 0xCC, whatever the pattern's Escape field
-                    // holds, so DeEscapeData only undoes it when a pattern's Escape is also 0xCC.
-                    escapedByteArray.Add(0xCC);
+                    // The marker written here is the matching pattern's Escape byte, so
+                    // DeEscapeData can undo it.
+                    escapedByteArray.Add(escapePatterns.First(e => dataByte == e.ValToEscape).Escape);
                     // When several patterns share the same ValToEscape, the first one in the
                     // argument order supplies the second byte.
                     escapedByteArray.Add(escapePatterns.First(e => dataByte == e.ValToEscape).EscapeWith);
@@ -45,7 +45,7 @@ namespace Jalvovio.Libraries.LqtCommunication
             // to store the de-escaped data
             List<byte> decodedByteArray = new List<byte>();
             // this stores the previous bytes that is referenced by so many things
-            byte prevByte = escapedData.First();
+            byte prevByte = escapedData.FirstOrDefault();
             // for each byte in the array, if it is not to escape or the escape byte, add it
             //  if it is an escape byte, power through (first we inspect patterns before we ask questions)
             foreach (byte dataByte in escapedData)
@@ -73,8 +73,8 @@ namespace Jalvovio.Libraries.LqtCommunication
                 // then set the prev byte
                 prevByte = dataByte;
             }
-            // prevByte starts as the first byte, so an empty input throws from First() before this
-            // point.
+            // prevByte starts as the first byte, so an empty input skips the loop and returns an
+            // empty list.
             return decodedByteArray;
         }
 
@@ -105,7 +105,7 @@ namespace Jalvovio.Libraries.LqtCommunication
                 {
                     if (IsEscapeRequired(dataByte))
                     {
-                        // Unlike the static EscapeData, this writes the pattern's own Escape byte
+                        // Like the static EscapeData, this writes the pattern's own Escape byte
                         // as the marker.
                         returnVal.Add(this.Escape);
                         returnVal.Add(this.EscapeWith);
