@@ -84,8 +84,8 @@ namespace Jalvovio.Libraries.LqtTransducer
             }
             catch (Exception lte)
             {
-                // Both a lock timeout and any exception from the action end up here and are not
-                // rethrown, so callers' catch blocks never see them.
+                // Both a lock timeout and any exception from the action end up here and are
+                // rethrown once the lock is released.
                 exceptionThrown = lte;
             }
             finally
@@ -97,6 +97,10 @@ namespace Jalvovio.Libraries.LqtTransducer
                 }
             }
 
+            if (exceptionThrown != null)
+            {
+                throw exceptionThrown;
+            }
         }
 
         /// <summary>
@@ -162,12 +166,13 @@ namespace Jalvovio.Libraries.LqtTransducer
             {
                 LockWithTimeout(serialLock, 5000, delegate
                 {
-                    // A closed port is left alone; an open one is closed and reopened without
-                    // reattaching DataReceived, so data events stop after this.
+                    // A closed port is left alone; an open one is closed and reopened with
+                    // DataReceived attached once.
                     if (serialPort.IsOpen)
                     {
                         serialPort.DataReceived -= this.serialPort_DataReceived;
                         serialPort.Close();
+                        serialPort.DataReceived += this.serialPort_DataReceived;
                         serialPort.Open();
                     }
                 });
@@ -192,6 +197,8 @@ namespace Jalvovio.Libraries.LqtTransducer
                 try
                 {
                     serialPort.Close();
+                    serialPort.DataReceived -= this.serialPort_DataReceived;
+                    serialPort.DataReceived += this.serialPort_DataReceived;
                     serialPort.Open();
                     // this is for the opening/closing of the ports
                     this.callConnectionStatusChanged(CommConnectionStatus.Opened);
@@ -219,7 +226,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                 {
                     if (serialPort.IsOpen)
                     {
-                        // The data handler is detached here and never reattached in Open.
+                        // The data handler is detached here and reattached in Open.
                         serialPort.DataReceived -= this.serialPort_DataReceived;
                         serialPort.Close();
                     }
