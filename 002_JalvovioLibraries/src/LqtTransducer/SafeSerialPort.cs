@@ -87,8 +87,14 @@ namespace Jalvovio.Libraries.LqtTransducer
                 GC.ReRegisterForFinalize(BaseStream);
 
                 // Unread input is thrown away before the close.
-                DiscardInBuffer();
-                base.Close();
+                try
+                {
+                    DiscardInBuffer();
+                }
+                finally
+                {
+                    base.Close();
+                }
             }
         }
 
