@@ -18,6 +18,8 @@ namespace Jalvovio.Libraries.NordaVia
         public static string GetEnumDescription(this Enum value)
         {
             FieldInfo fi = value.GetType().GetField(value.ToString());
+            if (fi == null)
+                return value.ToString();
 
             DescriptionAttribute[] attributes = (DescriptionAttribute[])fi.GetCustomAttributes(typeof(DescriptionAttribute), false);
 
@@ -43,6 +45,10 @@ namespace Jalvovio.Libraries.NordaVia
 
             string description = value.ToString();
             FieldInfo fieldInfo = value.GetType().GetField(description);
+            if (fieldInfo == null)
+            {
+                return description;
+            }
 
             EnumDescriptionAttribute[] attributes = (EnumDescriptionAttribute[])fieldInfo.GetCustomAttributes(typeof(EnumDescriptionAttribute), false);
 
