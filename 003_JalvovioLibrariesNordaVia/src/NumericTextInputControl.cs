@@ -70,8 +70,8 @@ namespace Jalvovio.Libraries.NordaVia {
 
         private void updateRegex(dynamic max, dynamic min, int decimals) {
             // True max and min lengths
-            int maxMinLengthMin = ((int)MinInputVal).ToString().Length;
-            int maxMinLengthMax = ((int)MaxInputVal).ToString().Length;
+            int maxMinLengthMin = ((int)min).ToString().Length;
+            int maxMinLengthMax = ((int)max).ToString().Length;
 
             // get the longest length of the two
             int maxMinLength = maxMinLengthMin > maxMinLengthMax ? maxMinLengthMin : maxMinLengthMax;
