@@ -12,7 +12,16 @@ namespace Jalvovio.Libraries.LqtTransducer
 		public CalibrationDataV2 this[int index]
 		{
 			get { return inputs[index]; }
-			set { inputs[index] = value; }
+			set
+			{
+				switch (index)
+				{
+					case 0: Input1 = value; break;
+					case 1: Input2 = value; break;
+					case 2: Input3 = value; break;
+					default: throw new ArgumentOutOfRangeException("index");
+				}
+			}
 		}
 
 		public CalibrationDataV2 Input1 = new CalibrationDataV2();
@@ -20,8 +29,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 		public CalibrationDataV2 Input3 = new CalibrationDataV2();
 
 		/// <summary>
-		/// Rebuilt on every access, so the indexer setter replaces only a list element, never
-		/// Input1 to Input3 themselves.
+		/// Rebuilt on every access from Input1 to Input3.
 		/// </summary>
 		private List<CalibrationDataV2> inputs => new List<CalibrationDataV2> {Input1, Input2, Input3};
 		
