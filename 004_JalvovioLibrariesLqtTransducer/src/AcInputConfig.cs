@@ -18,7 +18,15 @@ namespace Jalvovio.Libraries.LqtTransducer
 		public AcInputConfigData this[int index]
 		{
 			get { return inputs[index]; }
-			set { inputs[index] = value; }
+			set
+			{
+				switch (index)
+				{
+					case 0: Current = value; break;
+					case 1: Voltage = value; break;
+					default: throw new ArgumentOutOfRangeException("index");
+				}
+			}
 		}
 
 		public AcInputConfigData Current = new AcInputConfigData();
@@ -26,8 +34,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 		public AcInputConfigFlags Flags = new AcInputConfigFlags();
 
 		/// <summary>
-		/// Index 0 is Current and 1 is Voltage; a new list is built on each access, so assigning
-		/// through the indexer leaves both fields unchanged.
+		/// Index 0 is Current and 1 is Voltage; rebuilt on every access from the two fields.
 		/// </summary>
 		private List<AcInputConfigData> inputs => new List<AcInputConfigData>
 		{
