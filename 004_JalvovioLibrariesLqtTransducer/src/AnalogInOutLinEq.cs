@@ -73,7 +73,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 			// last segment is extended.
 			if (xVal < XVals[0]) 
 				index = 0;
-			if (xVal > XVals[equationPoints])
+			if (equationPoints >= 0 && xVal > XVals[equationPoints])
 				index = equationPoints > 0 ? equationPoints - 1 : 0;
 
 		   // Evaluates Y = M + K*x for the chosen segment; the data parameter is not used.
