@@ -761,14 +761,8 @@ namespace Jalvovio.Libraries.LqtTransducer
                     {
                         double d = inpVal.ParseAndGetDouble();
 
-                        // Default inputs are given in secondary base units. In Primary display
-                        // they are divided by the prefix of the primary unit, so a default of 1000
-                        // under a prefix worth 1000 appears as 1.
-                        double secScale =
-                            SiPrefixUtils.GetPrefixValue
-                            (MeasuredData.GetPrefixAndSufix(DisplayDataModes.Primary));
-
-                        d = d / secScale;
+                        // Default inputs are given in secondary base units and are stored
+                        // unscaled, since getInVal converts them for Primary display.
                         inVals.Add(d.GetDoubleString(MeasuredData.Decimals, digitsAfter: true));
                     }
                 }
@@ -816,10 +810,10 @@ namespace Jalvovio.Libraries.LqtTransducer
                         {
                             switch ((MeasuredDataIds)cbTargetValues.SelectedItem)
                             {
-                                // For these quantities point 0 is raised from 0 to Output1's
+                                // For these quantities point 0 is raised from 0 to this output's
                                 // MinRange, so the lowest input maps to the bottom of the range.
-                                // Both this value and MaxRange below always come from Output1,
-                                // whichever output this is.
+                                // Both this value and MaxRange below come from this output's
+                                // device range.
                                 case MeasuredDataIds.P:
                                 case MeasuredDataIds.P1:
                                 case MeasuredDataIds.P2:
@@ -840,7 +834,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                                 case MeasuredDataIds.IS1:
                                 case MeasuredDataIds.IS2:
                                 case MeasuredDataIds.IS3:
-                                    UserOutput[0].OutValue = mqValues.data.ProdData.AnalogOutputs.Output1.MinRange.ToString();
+                                    UserOutput[0].OutValue = ProdOutput.MinRange.ToString();
                                     break;
                                 default:
                                     break;
@@ -860,8 +854,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                 if (indexOfMaxValue != -1)
                 {
                     UserOutput[indexOfMaxValue].OutValue =
-                        mqValues.data.ProdData.AnalogOutputs.Output1.
-                                MaxRange.ToString();
+                        ProdOutput.MaxRange.ToString();
                 }
 
                 tbFixedVal.SetVisible(UserOutput.FixedOutputEnabled);
