@@ -217,6 +217,12 @@ namespace Jalvovio.Libraries.LqtTransducer
 				reportProgress(index, firmwareLength);
 			}
 
+			if (isAborted)
+			{
+				comm.Close(true);
+				return false;
+			}
+
 			// This can be a zero-length write when the remainder is an exact number of bursts.
 			comm.Write(buffer, index, lastPacketWBursts);
 
@@ -228,6 +234,12 @@ namespace Jalvovio.Libraries.LqtTransducer
 			// --------------------------------------------------------------
 			//   End Packet
 			// --------------------------------------------------------------
+			if (isAborted)
+			{
+				comm.Close(true);
+				return false;
+			}
+
 			comm.Write(new[] { BYTE_ETX });
 
 			// --------------------------------------------------------------
@@ -242,6 +254,12 @@ namespace Jalvovio.Libraries.LqtTransducer
 			// --------------------------------------------------------------
 			//   Send Boot Packet
 			// --------------------------------------------------------------
+			if (isAborted)
+			{
+				comm.Close(true);
+				return false;
+			}
+
 			comm.Write(new[] { BYTE_STX });
 			// STX then 'E' tells the bootloader to run the new image; no ack is awaited before the
 			// link is closed.
@@ -336,9 +354,9 @@ namespace Jalvovio.Libraries.LqtTransducer
 
 			int id = 0;
 
-			// data[0] throws if nothing arrived before the deadline was reached without a timeout
-			// flag, for example after an abort.
-			if (timeout == false && data[0] == BYTE_ACK)
+			// A reply shorter than the full identify length, for example after an abort, leaves
+			// the ID at 0.
+			if (timeout == false && data.Count >= 1 + 6 * 4 && data[0] == BYTE_ACK)
 			{
 				uint[] uint32 = new uint[6];
 				Buffer.BlockCopy(data.Skip(1).ToArray(), 0, uint32, 0, 4 * uint32.Length);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -6,6 +7,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using Jalvovio.Libraries.LqtCommunication;
 using Jalvovio.Libraries.LqtTransducer;
 using Xunit;
 using static Jalvovio.Libraries.NordaVia.LanguageControl;
@@ -94,6 +96,32 @@ namespace ConfigLQT.Tests
             Thread.Sleep(2500);
             Connect();
             Assert.Equal("FWLQT_UV2.20", lqt.Data.ProdData.DeviceData.Status.Firmware);
+        }
+
+        /// <summary>A bootloader line that acknowledges every step and keeps what was written to it.</summary>
+        private class AckingLine : ILqtCommunication
+        {
+            public readonly List<byte[]> Written = new List<byte[]>();
+            public bool IsOpen() => true;
+            public void Open(bool logExceptionOnFailure = true) { }
+            public void Close(bool logExceptionOnFailure = true) { }
+            public void Write(params byte[] data) => Written.Add(data);
+            public void Write(byte[] data, int offset, int length) => Written.Add(data.Skip(offset).Take(length).ToArray());
+            public List<byte> Read() => new byte[] { 0x06 }.Concat(new byte[24]).ToList();  // ACK and the identify words
+            public void SetReceivedDataEvent(EventHandler receivedDataEvent) { }
+            public void RemoveReceivedDataEvent(EventHandler receivedDataEvent) { }
+            public int GetBytesToRead() => 0;
+            public OpenCloseChanged OnConnectionChanged { get; set; }
+        }
+
+        [Fact]
+        public void AnAbortedUpgradeNeverEndsTheImageOrRunsIt()
+        {
+            var line = new AckingLine();
+            var mgr = new LqtUpgradeManager(line, Image("FWLQT_UV2.20"), "FWLQT_UV2.20.bin");
+            mgr.SubscribeProgress((pos, max) => mgr.SetAbort());
+            Assert.False(mgr.Upgrade());
+            Assert.DoesNotContain(line.Written, w => w.SequenceEqual(new byte[] { 0x03 }) || w.SequenceEqual(new byte[] { (byte)'E' }));
         }
 
         [Fact]
