@@ -22,9 +22,9 @@ namespace Jalvovio.Libraries.LqtTransducer
         {
             get
             {
-                // The nominal range is built from base.GetPrimaryMaxRange times 3. It does not use
-                // the nominal figures, and it ignores the display mode.
-                SiPrefixUtils.SiPrefixVal ret = base.GetPrimaryMaxRange;
+                // The nominal range is the per-phase nominal range for the current display mode
+                // times 3.
+                SiPrefixUtils.SiPrefixVal ret = base.GetNominalRange;
                 ret.Value *= 3;
 
                 return ret;
