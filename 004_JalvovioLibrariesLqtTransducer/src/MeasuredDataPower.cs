@@ -39,9 +39,9 @@ namespace Jalvovio.Libraries.LqtTransducer
         {
             get
             {
-                // The prefix is built from the voltage and current prefixes for the active display
-                // mode, so kV and kA give a "k·k" prefix value.
-                double dPrefixValue = SiPrefixUtils.GetPrefixValue(GetPrefixAndSufix());
+                // The prefix is built from the voltage and current prefixes for the secondary
+                // mode, whatever displayMode is set to.
+                double dPrefixValue = SiPrefixUtils.GetPrefixValue(GetPrefixAndSufix(DisplayDataModes.Secondary));
 
                 return new SiPrefixUtils.SiPrefixVal
                 {
@@ -56,15 +56,15 @@ namespace Jalvovio.Libraries.LqtTransducer
         {
             get
             {
-                // In primary mode the nominal range is the plain product of primary current and
-                // primary voltage. It has no sqrt(3) divisor, unlike the secondary range.
+                // In primary mode the nominal range is the product of primary current and
+                // primary voltage. It has the same sqrt(3) divisor as the secondary range.
                 if (displayMode == DisplayDataModes.Primary)
                 {
                     double dPrefixValue = SiPrefixUtils.GetPrefixValue(GetPrefixAndSufix());
 
                     return new SiPrefixUtils.SiPrefixVal
                     {
-                        Value = data.GetAcPrimCurr * data.GetAcPrimVolt,
+                        Value = data.GetAcPrimCurr * data.GetAcPrimVolt / Math.Sqrt(3),
                         Prefix = SiPrefixUtils.GetPrefixSymbol(dPrefixValue),
                         Suffix = Suffix
                     };
