@@ -20,7 +20,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 		{
 			get
 			{
-				SiPrefixUtils.SiPrefixVal result = base.GetPrimaryMaxRange;
+				SiPrefixUtils.SiPrefixVal result = base.GetNominalRange;
 				result.Value *= 3.0;
 				return result;
 			}
