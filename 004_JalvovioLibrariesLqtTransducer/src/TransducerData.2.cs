@@ -222,9 +222,8 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                 if (UserData.DeviceData.DataMode == DisplayDataModes.Primary)
                 {
-                    // Unlike GetAoInX, this multiplies by PrimaryScale alone, without dividing by
-                    // SecondaryScale.
-                    return SiPrefixUtils.ConvertToSiValue(StringUtils.ParseAndGetDouble(UserData.AnalogOutputs.Output1.Point1.InValue) * aoMeasuredData.PrimaryScale, "", "").ToString();
+                    // Like GetAoInX, this rescales by PrimaryScale/SecondaryScale.
+                    return SiPrefixUtils.ConvertToSiValue(StringUtils.ParseAndGetDouble(UserData.AnalogOutputs.Output1.Point1.InValue) * aoMeasuredData.PrimaryScale / aoMeasuredData.SecondaryScale, "", "").ToString();
                 }
                 
                 return SiPrefixUtils.ConvertToSiValue(StringUtils.ParseAndGetDouble(UserData.AnalogOutputs.Output1.Point1.InValue), "", "").ToString();
