@@ -71,7 +71,9 @@ namespace ConfigLQT.Tests
             manager.RunService();
             Assert.False(manager.ReceivedNewPacket());
 
-            manager.AddData(frame);
+            // Line noise with a stray ETX and an empty frame come before the good one.
+            manager.AddData(new List<byte> { 0x01, 0xBB, 0x02, 0xAA, 0xBB }.Concat(frame).ToList());
+            manager.RunService();
             manager.RunService();
             Assert.True(manager.ReceivedNewPacket());
             Assert.Equal(new byte[] { 0x00 }.Concat(payload), manager.GetReceivedPacket().ReceivedData);

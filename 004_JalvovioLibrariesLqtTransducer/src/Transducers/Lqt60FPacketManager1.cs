@@ -131,12 +131,19 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
             }
             if (ContainsCompletePacket(receivedData))
             {
-                // Takes the first STX and first ETX and drops everything up to that ETX, including
-                // bytes that came before the STX.
+                // Takes the first STX and the first ETX after it and drops everything up to that
+                // ETX, including bytes that came before the STX.
                 int startIndex = receivedData.IndexOf(STX);
-                int endIndex = receivedData.IndexOf(ETX);
-                ExtractPacketData(receivedData.GetRange(startIndex, endIndex - startIndex + 1));
-                receivedData.RemoveRange(0, endIndex + 1);
+                int endIndex = receivedData.IndexOf(ETX, startIndex);
+                if (endIndex > startIndex)
+                {
+                    ExtractPacketData(receivedData.GetRange(startIndex, endIndex - startIndex + 1));
+                    receivedData.RemoveRange(0, endIndex + 1);
+                }
+                else
+                {
+                    receivedData.RemoveRange(0, startIndex);
+                }
             }
             DataPacket currentPacket = packetSendList.First();
             if (ReceivedNewPacket())
@@ -240,7 +247,7 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
         public List<IProtocolPacket> CreatePacket(ushort msgId, int timeoutMs = 1000, bool addToList = true,
             bool isAckRequired = true)
         {
-            return createPacket(msgId, timeoutMs, null, true);
+            return createPacket(msgId, timeoutMs, null, addToList);
         }
 
         public List<IProtocolPacket> CreatePacket(ushort msgId, params byte[] data)
@@ -296,6 +303,10 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
             {
                 List<byte> dataToParse = data.GetRange(startIndex + 1, endIndex - startIndex - 1);
                 byte[] dataToParseDeescaped = ProtocolUtils.DeEscapeData(dataToParse, STX_Pattern, ETX_Pattern, ESCAPE_Pattern).ToArray();
+                if (dataToParseDeescaped.Length < 8)
+                {
+                    return false;
+                }
                 // Frame layout after STX is removed and the data de-escaped: length, id, type,
                 // payload, CRC; the length covers everything except STX and ETX.
                 ushort length = BitConverterUtils.ToUInt16(dataToParseDeescaped, 0);
