@@ -126,8 +126,8 @@ namespace Jalvovio.Libraries.NordaVia
         /// </summary>
         private void interpretMessage(ref Message m)
         {
-            int devType = 0;
-            int devNode = -1;
+            int headerSize = 0;
+            int deviceType = -1;
 
             switch (m.Msg)
             {
@@ -136,21 +136,21 @@ namespace Jalvovio.Libraries.NordaVia
                     {
                         // The broadcast header starts with its size as an int; the second int is
                         // read only when at least 8 bytes are present.
-                        devType = Marshal.ReadInt32(m.LParam, 0);
-                        devNode = -1;
-                        if (devType >= 8)
+                        headerSize = Marshal.ReadInt32(m.LParam, 0);
+                        deviceType = -1;
+                        if (headerSize >= 8)
                         {
-                            devNode = Marshal.ReadInt32(m.LParam, 4);                            
+                            deviceType = Marshal.ReadInt32(m.LParam, 4);                            
                         }
 
                         // Only the value 3 in the second int is treated as a port; the name string
                         // begins after the 12-byte header, so smaller headers are skipped.
-                        switch (devNode)
+                        switch (deviceType)
                         {
                             case 3:
                                 // A break here leaves eventType and comport unchanged from the
                                 // previous message.
-                                if (devType < 12) break;
+                                if (headerSize < 12) break;
                                 this.eventType = 1;
 
                                 // The string starts 12 bytes in; the pointer is widened to long so
@@ -167,17 +167,17 @@ namespace Jalvovio.Libraries.NordaVia
                     }
                     else if ((int)m.WParam == DBT_DEVICEREMOVECOMPLETE)
                     {
-                        devType = Marshal.ReadInt32(m.LParam, 0);
-                        devNode = -1;
-                        if (devType >= 8)
+                        headerSize = Marshal.ReadInt32(m.LParam, 0);
+                        deviceType = -1;
+                        if (headerSize >= 8)
                         {
-                            devNode = Marshal.ReadInt32(m.LParam, 4);
+                            deviceType = Marshal.ReadInt32(m.LParam, 4);
                         }
 
-                        switch (devNode)
+                        switch (deviceType)
                         {
                             case 3:
-                                if (devType < 12) break;
+                                if (headerSize < 12) break;
                                 this.eventType = 2;
 
                                 this.comport = Marshal.PtrToStringAuto((IntPtr)((long)m.LParam + 12));
@@ -209,8 +209,8 @@ namespace Jalvovio.Libraries.NordaVia
         /// </summary>
         private void LogWMessage(ref Message m)  
         {  
-            int devType = 0;
-            int devNode = -1;
+            int headerSize = 0;
+            int deviceType = -1;
 
             switch (m.Msg)
             {
@@ -227,15 +227,15 @@ namespace Jalvovio.Libraries.NordaVia
                         case 0x0019: // DBT_CONFIGCHANGECANCELED;
                             break;
 
-                        case 0x8000:  //device connected
-                            devType = Marshal.ReadInt32(m.LParam, 0);
-                            devNode = -1;
-                            if (devType >= 8)
+                        case DBT_DEVICEARRIVAL:  //device connected
+                            headerSize = Marshal.ReadInt32(m.LParam, 0);
+                            deviceType = -1;
+                            if (headerSize >= 8)
                             {
-                                devNode = Marshal.ReadInt32(m.LParam, 4);
+                                deviceType = Marshal.ReadInt32(m.LParam, 4);
                             }
 
-                            switch (devNode)
+                            switch (deviceType)
                             {
                                 case 0:
                                     break;
@@ -244,7 +244,7 @@ namespace Jalvovio.Libraries.NordaVia
                                 case 2:
                                     break;
                                 case 3:
-                                    if (devType < 12) break;
+                                    if (headerSize < 12) break;
                                     break;
                                 case 4:
                                     break;
@@ -261,17 +261,17 @@ namespace Jalvovio.Libraries.NordaVia
                             break;
                         case 0x8002: // DBT_DEVICEQUERYREMOVEFAILED
                             break;
-                        case 0x8003: // DBT_DEVICEREMOVEPENDING
+                        case DBT_DEVICEREMOVEPENDING:
                             break;
-                        case 0x8004: //device removed
-                            devType = Marshal.ReadInt32(m.LParam, 0);
-                            devNode = -1;
-                            if (devType >= 8)
+                        case DBT_DEVICEREMOVECOMPLETE: //device removed
+                            headerSize = Marshal.ReadInt32(m.LParam, 0);
+                            deviceType = -1;
+                            if (headerSize >= 8)
                             {
-                                devNode = Marshal.ReadInt32(m.LParam, 4);
+                                deviceType = Marshal.ReadInt32(m.LParam, 4);
                             }
 
-                            switch (devNode)
+                            switch (deviceType)
                             {
                                 case 0:
                                     break;
@@ -280,7 +280,7 @@ namespace Jalvovio.Libraries.NordaVia
                                 case 2:
                                     break;
                                 case 3:
-                                    if (devType < 12) break;
+                                    if (headerSize < 12) break;
                                     break;
                                 case 4:
                                     break;
@@ -354,11 +354,11 @@ namespace Jalvovio.Libraries.NordaVia
                         this.WM_DEVICEHANGE();
                     }
                     break;
-                case 0x10:  // WM_CLOSE
+                case WM_CLOSE:
                     break;
                 case 0x11:  // IGNORE
                     break;
-                case 0x12:  // WM_QUIT
+                case WM_QUIT:
                     break;
                 case 0x8000:
                     break;
