@@ -69,13 +69,13 @@ namespace Jalvovio.Libraries.NordaVia
             });
         }
 
-        public static void ClearComboBoxItems(this ComboBox listBox)
+        public static void ClearComboBoxItems(this ComboBox comboBox)
         {
-            if (listBox != null)
+            if (comboBox != null)
             {
-                listBox.SafeInvoke(() =>
+                comboBox.SafeInvoke(() =>
                 {
-                    listBox.Items.Clear();
+                    comboBox.Items.Clear();
                 });
             }
         }
@@ -330,44 +330,43 @@ namespace Jalvovio.Libraries.NordaVia
 
                 // Both strings start empty, so every name comparison below stays valid when there
                 // is no selected item or no container chain.
-                string s = "";
+                string selectedText = "";
                 string parentName = "";
-                if (control != null && control.SelectedItem != null) s = control.SelectedItem.ToString();
+                if (control != null && control.SelectedItem != null) selectedText = control.SelectedItem.ToString();
                 if (control != null && control.Parent != null && control.Parent.Parent != null && control.Parent.Parent.Parent != null && control.Parent.Parent.Parent.Name != null)
                     parentName = control.Parent.Parent.Parent.Name;
                 // Each of these twelve selected targets shows the matching output's help button.
                 // The output is chosen by the name of the combo box's great-grandparent container,
                 // and the search for the button starts at the immediate parent.
-                if ((s == "QF") || (s == "QF1") || (s == "QF2") || (s == "QF3") || (s == "PF") || (s == "PF1") || (s == "PF2") || (s == "PF3") || (s == "LF") || (s == "LF1") || (s == "LF2") || (s == "LF3"))
+                if ((selectedText == "QF") || (selectedText == "QF1") || (selectedText == "QF2") || (selectedText == "QF3") || (selectedText == "PF") || (selectedText == "PF1") || (selectedText == "PF2") || (selectedText == "PF3") || (selectedText == "LF") || (selectedText == "LF1") || (selectedText == "LF2") || (selectedText == "LF3"))
                 {
                     // Once a button is found and shown, the method returns at once. If no button
                     // is found, it falls through to the next output's name check.
-                    if (parentName == "gbAO1") { Control[] ctrlName = control.Parent.Controls.Find("btnAO1_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], true); return; } }
-                    if (parentName == "gbAO2") { Control[] ctrlName = control.Parent.Controls.Find("btnAO2_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], true); return; } }
-                    if (parentName == "gbAO3") { Control[] ctrlName = control.Parent.Controls.Find("btnAO3_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], true); return; } }
-                    if (parentName == "gbAO4") { Control[] ctrlName = control.Parent.Controls.Find("btnAO4_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], true); return; } }
-                    if (parentName == "gbAO5") { Control[] ctrlName = control.Parent.Controls.Find("btnAO5_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], true); return; } }
-                    if (parentName == "gbAO6") { Control[] ctrlName = control.Parent.Controls.Find("btnAO6_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], true); return; } }
+                    if (parentName == "gbAO1") { Control[] helpButtons = control.Parent.Controls.Find("btnAO1_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], true); return; } }
+                    if (parentName == "gbAO2") { Control[] helpButtons = control.Parent.Controls.Find("btnAO2_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], true); return; } }
+                    if (parentName == "gbAO3") { Control[] helpButtons = control.Parent.Controls.Find("btnAO3_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], true); return; } }
+                    if (parentName == "gbAO4") { Control[] helpButtons = control.Parent.Controls.Find("btnAO4_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], true); return; } }
+                    if (parentName == "gbAO5") { Control[] helpButtons = control.Parent.Controls.Find("btnAO5_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], true); return; } }
+                    if (parentName == "gbAO6") { Control[] helpButtons = control.Parent.Controls.Find("btnAO6_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], true); return; } }
                 }
                 else
                 {
                     // Any other target hides the help button. Here the output is chosen by the
                     // combo box's own name, not by its container.
-                    String parent = control.Name;
-                    if (parent == "cbAO1_TargetValue") { Control[] ctrlName = control.Parent.Controls.Find("btnAO1_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], false); return; } }
-                    if (parent == "cbAO2_TargetValue") { Control[] ctrlName = control.Parent.Controls.Find("btnAO2_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], false); return; } }
-                    if (parent == "cbAO3_TargetValue") { Control[] ctrlName = control.Parent.Controls.Find("btnAO3_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], false); return; } }
-                    if (parent == "cbAO4_TargetValue") { Control[] ctrlName = control.Parent.Controls.Find("btnAO4_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], false); return; } }
-                    if (parent == "cbAO5_TargetValue") { Control[] ctrlName = control.Parent.Controls.Find("btnAO5_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], false); return; } }
-                    if (parent == "cbAO6_TargetValue") { Control[] ctrlName = control.Parent.Controls.Find("btnAO6_HelpQFPF", true); if ((ctrlName != null) && (ctrlName.Length > 0)) { SetVisible(ctrlName[0], false); return; } }
+                    String controlName = control.Name;
+                    if (controlName == "cbAO1_TargetValue") { Control[] helpButtons = control.Parent.Controls.Find("btnAO1_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], false); return; } }
+                    if (controlName == "cbAO2_TargetValue") { Control[] helpButtons = control.Parent.Controls.Find("btnAO2_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], false); return; } }
+                    if (controlName == "cbAO3_TargetValue") { Control[] helpButtons = control.Parent.Controls.Find("btnAO3_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], false); return; } }
+                    if (controlName == "cbAO4_TargetValue") { Control[] helpButtons = control.Parent.Controls.Find("btnAO4_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], false); return; } }
+                    if (controlName == "cbAO5_TargetValue") { Control[] helpButtons = control.Parent.Controls.Find("btnAO5_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], false); return; } }
+                    if (controlName == "cbAO6_TargetValue") { Control[] helpButtons = control.Parent.Controls.Find("btnAO6_HelpQFPF", true); if ((helpButtons != null) && (helpButtons.Length > 0)) { SetVisible(helpButtons[0], false); return; } }
                 }
             }
             else
 			{
 				if (control.Name == "cbModubsProtocol")
 				{
-					String s = index.ToString();
-					control.SelectedItem = "Modbus map " + s;
+					control.SelectedItem = "Modbus map " + index;
 				}
 			}
 		}
@@ -410,13 +409,13 @@ namespace Jalvovio.Libraries.NordaVia
 		}
 
 		#region Radio Button Methods
-		public static void SetChecked(this RadioButton radiButton, bool isChecked)
+		public static void SetChecked(this RadioButton radioButton, bool isChecked)
 		{
-			if (radiButton != null)
+			if (radioButton != null)
 			{
-				radiButton.SafeInvoke(() =>
+				radioButton.SafeInvoke(() =>
 				{
-					radiButton.Checked = isChecked;
+					radioButton.Checked = isChecked;
 				});
 			}
 		}

@@ -131,14 +131,14 @@ namespace Jalvovio.Libraries.NordaVia
             if (this.textBox.Parent == null) return false;
             if (this.textBox.Parent.Name == null) return false;
 
-            string tbName = textBox.Parent.Name;
+            string parentName = textBox.Parent.Name;
 
             int nGroupIndex = 0;
             // Only the seven table names below map to groups 1 to 7; any other parent gives group
             // 0 and no check.
-            if (tbName.StartsWith("tblAO") == false) return false;
+            if (parentName.StartsWith("tblAO") == false) return false;
 
-            switch (tbName)
+            switch (parentName)
             {
                 case "tblAO1_3rd":
                     nGroupIndex = 1;
