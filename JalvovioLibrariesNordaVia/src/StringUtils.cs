@@ -66,7 +66,7 @@ namespace Jalvovio.Libraries.NordaVia
         public static bool ParseUInt16(string text, out UInt16 value) {
             // Whitespace is stripped here as well, but commas and dots are not handled, so "1,5"
             // fails. The parse uses the current culture.
-            text = new string(text.ToCharArray().Where(c => !Char.IsWhiteSpace(c)).ToArray());//Removes white spaces in string for ParseDouble to work correctly.
+            text = new string(text.ToCharArray().Where(c => !Char.IsWhiteSpace(c)).ToArray());//Removes white spaces in string for TryParse to work correctly.
             return ushort.TryParse(text, out value);
         }
 

@@ -336,7 +336,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         public OpenCloseChanged OnConnectionChanged { get; set; }
 
         /// <summary>
-        /// Calls the received notification delegate if set.
+        /// Calls OnConnectionChanged with the new status, if set.
         /// </summary>
         private void callConnectionStatusChanged(CommConnectionStatus status)
         {

@@ -51,8 +51,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 
         #region methods
         /// <summary>
-        /// Opens the serial port with the current settings. The port is synchronously locked upon entry
-        /// and released at exit.
+        /// Opens the serial port with the current settings.
         /// </summary>
         public new void Open()
         {

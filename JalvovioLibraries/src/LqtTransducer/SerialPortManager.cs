@@ -73,7 +73,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         }
 
         /// <summary>
-        /// Capture serial port names found on the current machine. This method will return the list of serial port names found.
+        /// Capture serial port names found on the current machine into serialPorts; getPortNames returns them.
         /// </summary>
         public void findPortNames()
         {
@@ -92,7 +92,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 
 
         /// <summary>
-        /// Identify devices on ports. The return value is an input field, serialPorts, a list of LqtComPorts. So it will populate that
+        /// Identify devices on ports. The result goes to a field, lqtComPorts, a list of LqtComPorts. So it will populate that
         /// with the non-byref/non-ref params you send in as inputs. On output, the inputs are a list of serial port names, the outputs are a 
         /// list of LqtComPorts, which contain serialports but don't require a device to be initialized on them
         /// </summary>
@@ -104,11 +104,10 @@ namespace Jalvovio.Libraries.LqtTransducer
                 {
                     // identify if port is already present in the identified devices in the lqtComPorts (pick up from a prev run)
                     // otherwise, create a new one to work with
-                    string wonderIfItsPresent = serialPort;
                     // Skips ports already wrapped, so calling this again after findPortNames adds
                     // only new ports.
-                    bool? exists = lqtComPorts.Any(item2 => item2.Port.ToString() == wonderIfItsPresent.ToString());
-                    if (!exists.Value)
+                    bool exists = lqtComPorts.Any(item2 => item2.Port == serialPort);
+                    if (!exists)
                     {
                         // if applicable to the lqt project, then do device identification code processing to get comport with device information
                         // this is app-specific implementation...how a serial port device is identified, and how to just scoot on through
@@ -141,8 +140,8 @@ namespace Jalvovio.Libraries.LqtTransducer
                     // not create duplicates.
                     if (serialPorts != null)
                     {
-                        String wonderIfItsPresent = DeviceChangeMessageWindow.getComport();
-                        bool exists = serialPorts.Any(item => item.ToString() == wonderIfItsPresent.ToString());
+                        String addedPort = DeviceChangeMessageWindow.getComport();
+                        bool exists = serialPorts.Any(item => item.ToString() == addedPort.ToString());
                         if (!exists)
                         {
                             serialPorts.Add(DeviceChangeMessageWindow.getComport());
@@ -151,8 +150,8 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                     if (lqtComPorts != null)
                     {
-                        String wonderIfItsPresent = DeviceChangeMessageWindow.getComport();
-                        bool exists = lqtComPorts.Any(item => item.Port.ToString() == wonderIfItsPresent.ToString());
+                        String addedPort = DeviceChangeMessageWindow.getComport();
+                        bool exists = lqtComPorts.Any(item => item.Port.ToString() == addedPort.ToString());
                         if (!exists)
                         {
                             lqtComPorts.Add(new LqtComPort(DeviceChangeMessageWindow.getComport()));
