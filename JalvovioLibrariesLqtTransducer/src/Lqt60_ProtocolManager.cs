@@ -22,7 +22,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// </summary>
         public static ProtocolUtils.EscapePattern STX_Pattern = new ProtocolUtils.EscapePattern
         {
-            Escape = 0xCC, ValToEscape = 0xAA, EscapeWith = 0xDD
+            Escape = ESCAPE, ValToEscape = STX, EscapeWith = ESCAPE_STX
         };
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// </summary>
         public static ProtocolUtils.EscapePattern ETX_Pattern = new ProtocolUtils.EscapePattern
         {
-            Escape = 0xCC, ValToEscape = 0xBB, EscapeWith = 0xEE
+            Escape = ESCAPE, ValToEscape = ETX, EscapeWith = ESCAPE_ETX
         };
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// </summary>
         public static ProtocolUtils.EscapePattern ESCAPE_Pattern = new ProtocolUtils.EscapePattern
         {
-            Escape = 0xCC, ValToEscape = 0xCC, EscapeWith = 0xFF
+            Escape = ESCAPE, ValToEscape = ESCAPE, EscapeWith = ESCAPE_ESCAPE
         };
 
         /// <summary>
@@ -69,32 +69,32 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// <summary>
         /// @i Escaping of data at interrupt sending location. Escape char or replace char.
         /// </summary>
-        public const byte ESCPAE = 0xCC;
+        public const byte ESCAPE = 0xCC;
 
         /// <summary>
         /// @i A outgoing sending of one byte referes to STX.
         /// </summary>
-        public const byte ESCPAE_STX = 0xDD;
+        public const byte ESCAPE_STX = 0xDD;
 
         /// <summary>
         /// @i A outgoing sending of one byte referes to ETX.
         /// </summary>
-        public const byte ESCPAE_ETX = 0xEE;
+        public const byte ESCAPE_ETX = 0xEE;
 
         /// <summary>
         /// @i A outgoing sending of one byte referes to esacpe char itself.
         /// </summary>
-        public const byte ESCPAE_ESCAPE = 0xFF;
+        public const byte ESCAPE_ESCAPE = 0xFF;
 
         /// <summary>
         /// @i Reference to the mainForm if exists.
         /// </summary>
-        private static System.Windows.Forms.Form mainform2;
+        private static System.Windows.Forms.Form mainForm;
 
         /// <summary>
         /// Reference to the transducer data form if exists.
         /// </summary>
-        private static System.Windows.Forms.Form transducerDataForm2;
+        private static System.Windows.Forms.Form transducerDataForm;
 
         /// <summary>
         /// Counter of the sent packets.
@@ -195,7 +195,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                 this.UnPackedData.AddRange(data);
 
-                // Size - 2 because data id is not included yet.
+                // The length counts everything but STX and ETX.
                 this.SendDataLength = (ushort)(data.Length + PACKET_INFO_LENGTH - 2);
                 this.Id = (ushort)id;
                 this.rxId = (ushort)rxId;
@@ -303,11 +303,11 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// setter methode for the main form.
         /// </summary>
         /// <param name="mform">The mform is the form with the transducer data form companion.</param>
-        /// <param name="tform2">The tform2 or transducerData form is companion of the main or master form.</param>
-        public static void setMainform(Form mform, Form tform2)
+        /// <param name="tform">The tform or transducerData form is companion of the main or master form.</param>
+        public static void setMainform(Form mform, Form tform)
         {
-            mainform2 = mform;
-            transducerDataForm2 = tform2;
+            mainForm = mform;
+            transducerDataForm = tform;
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// <returns>System.Windows.Forms.Form reference if available.</returns>
         public static System.Windows.Forms.Form getTransducerDataForm()
         {
-            return transducerDataForm2;
+            return transducerDataForm;
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// <returns>System.Windows.Forms.Form reference if available.</returns>
         public static System.Windows.Forms.Form getMainForm()
         {
-            return mainform2;
+            return mainForm;
         }
 
         /// <summary>
@@ -454,8 +454,8 @@ namespace Jalvovio.Libraries.LqtTransducer
             {
                 // The raw STX and ETX values are safe to search for, because escaping keeps them
                 // out of the packet body.
-                int ind = receivedData.IndexOf(0xAA);
-                int endInd = receivedData.IndexOf(0xBB, ind);
+                int ind = receivedData.IndexOf(STX);
+                int endInd = receivedData.IndexOf(ETX, ind);
                 if (endInd > ind)
                 {
                     ExtractPacketData(receivedData.GetRange(ind, endInd - ind + 1));
@@ -487,16 +487,16 @@ namespace Jalvovio.Libraries.LqtTransducer
                         // which only happens while the connection is up.
                         Lqt60_ProtocolManager.getMainForm().BeginInvoke((Action)(() =>
                         {
-                            var s = Lqt60_ProtocolManager.getMainForm().Controls.Find("btnConnect", true);
-                            if (s != null && s.Length > 0)
+                            var found = Lqt60_ProtocolManager.getMainForm().Controls.Find("btnConnect", true);
+                            if (found != null && found.Length > 0)
                             {
-                                var f = s.First();
-                                if (f != null && f.GetType() == typeof(Button))
+                                var control = found.First();
+                                if (control != null && control.GetType() == typeof(Button))
                                 {
-                                    var but = (Button)f;
+                                    var connectButton = (Button)control;
                                     if (SingleTransducer.Instance.Transducer.ConnectionStatus == Transducer.ConnectionStates.Connected)
                                     {
-                                        but.PerformClick();
+                                        connectButton.PerformClick();
                                     }
                                 }
                             }
@@ -527,7 +527,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// <returns>Whether [contains complete packet] [the specified data].</returns>
         public bool ContainsCompletePacket(List<byte> data)
         {
-            return data.Count > 0 && data.IndexOf(0xAA) >= 0 && data.IndexOf(0xBB) > 0;
+            return data.Count > 0 && data.IndexOf(STX) >= 0 && data.IndexOf(ETX) > 0;
         }
 
         /// <summary>
@@ -551,9 +551,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// <returns>The crafted packet given the protoccol.</returns>
         public List<IProtocolPacket> CreateNoAckPacket(ushort msgId, int ackTimeOut = 50, params byte[] data)
         {
-            bool requiresAck = false;
-            int timeoutMs = ackTimeOut;
-            return this.createPacket(msgId, data, requiresAck, timeoutMs);
+            return this.createPacket(msgId, data, false, ackTimeOut);
         }
 
         /// <summary>
@@ -626,43 +624,43 @@ namespace Jalvovio.Libraries.LqtTransducer
             List<byte> packetData = new List<byte>();
 
             // check whether data have begin and end markers
-            int ind = data.IndexOf(0xAA);
-            int endInd = ind >= 0 ? data.IndexOf(0xBB, ind) : -1;
+            int ind = data.IndexOf(STX);
+            int endInd = ind >= 0 ? data.IndexOf(ETX, ind) : -1;
             if (ind >= 0 && endInd > ind)
             {
                 // Only the bytes between the markers are kept; the markers themselves are left
                 // out.
                 packetData = data.GetRange(ind + 1, endInd - ind - 1);
 
-                var comCnt = ProtocolUtils.DeEscapeData(
+                var frame = ProtocolUtils.DeEscapeData(
                     packetData,
                     STX_Pattern,
                     ETX_Pattern,
                     ESCAPE_Pattern).ToArray();
 
                 // The header has 6 bytes: size, packet number and message id, each big-endian.
-                if (comCnt.Length < 6)
+                if (frame.Length < 6)
                 {
                     return false;
                 }
 
-                var size = comCnt.ToUInt16(0, true);
-                var messageId = comCnt.ToUInt16(4, true);
+                var size = frame.ToUInt16(0, true);
+                var messageId = frame.ToUInt16(4, true);
                 if (messageId == msgIds.LOADING_ALL_SETTINGS)
                 {
                     // The load-all-settings reply wraps the real message id at offset 6. The outer
                     // length field is dropped and the size reduced by 2 to match the inner frame.
-                    if (comCnt.Length < 8 || size < 2 || size > comCnt.Length)
+                    if (frame.Length < 8 || size < 2 || size > frame.Length)
                     {
                         return false;
                     }
 
                     size -= 2;
-                    messageId = comCnt.ToUInt16(6, true);
-                    comCnt = comCnt.SubArray(2, (int)size);
+                    messageId = frame.ToUInt16(6, true);
+                    frame = frame.SubArray(2, (int)size);
                 }
 
-                if (packetSendList.Count == 0 || comCnt.Length < 6)
+                if (packetSendList.Count == 0 || frame.Length < 6)
                 {
                     return false;
                 }
@@ -671,10 +669,10 @@ namespace Jalvovio.Libraries.LqtTransducer
                 // A reply only counts when the declared size equals the de-escaped length and its
                 // message id matches the head packet. Anything else is ignored and the head then
                 // times out.
-                if (size == comCnt.Length && messageId == sendPacket.MsgType)
+                if (size == frame.Length && messageId == sendPacket.MsgType)
                 {
                     packetSendList.First().ReceivedDataList =
-                        comCnt.ToList().GetRange(6, comCnt.Length - 6);
+                        frame.ToList().GetRange(6, frame.Length - 6);
 
                     packetSendList.First().Ack();
                     return true;

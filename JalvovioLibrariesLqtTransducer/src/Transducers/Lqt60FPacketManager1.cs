@@ -17,16 +17,16 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
         /// Each reserved byte (STX, ETX, escape) is sent inside a frame as the escape byte followed
         /// by its replacement, so payload bytes never look like frame delimiters.
         /// </summary>
-        public static ProtocolUtils.EscapePattern STX_Pattern = new ProtocolUtils.EscapePattern { Escape = 0xCC, ValToEscape = 0xAA, EscapeWith = 0xDD };
-        public static ProtocolUtils.EscapePattern ETX_Pattern = new ProtocolUtils.EscapePattern { Escape = 0xCC, ValToEscape = 0xBB, EscapeWith = 0xEE };
-        public static ProtocolUtils.EscapePattern ESCAPE_Pattern = new ProtocolUtils.EscapePattern { Escape = 0xCC, ValToEscape = 0xCC, EscapeWith = 0xFF };
+        public static ProtocolUtils.EscapePattern STX_Pattern = new ProtocolUtils.EscapePattern { Escape = ESCAPE, ValToEscape = STX, EscapeWith = ESCAPE_STX };
+        public static ProtocolUtils.EscapePattern ETX_Pattern = new ProtocolUtils.EscapePattern { Escape = ESCAPE, ValToEscape = ETX, EscapeWith = ESCAPE_ETX };
+        public static ProtocolUtils.EscapePattern ESCAPE_Pattern = new ProtocolUtils.EscapePattern { Escape = ESCAPE, ValToEscape = ESCAPE, EscapeWith = ESCAPE_ESCAPE };
 
         public const byte STX = 0xAA;
         public const byte ETX = 0xBB;
-        public const byte ESCPAE = 0xCC;
-        public const byte ESCPAE_STX = 0xDD;
-        public const byte ESCPAE_ETX = 0xEE;
-        public const byte ESCPAE_ESCAPE = 0xFF;
+        public const byte ESCAPE = 0xCC;
+        public const byte ESCAPE_STX = 0xDD;
+        public const byte ESCAPE_ETX = 0xEE;
+        public const byte ESCAPE_ESCAPE = 0xFF;
         /// <summary>
         /// Frame overhead: length(2) + id(2) + type(2) + subId(1) + CRC(2) plus STX and ETX, 11
         /// bytes in all.
@@ -40,8 +40,8 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
         /// </summary>
         private static List<DataPacket> packetSendList = new List<DataPacket>();
 
-        private static Form mainform2;        // variable to hold mainform
-        private static Form transducerDataForm2;     // variable to hold Transducer Data form.
+        private static Form mainForm;        // variable to hold mainform
+        private static Form transducerDataForm;     // variable to hold Transducer Data form.
 
 
         /**************************************************************************
@@ -52,18 +52,18 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
          * Items created: none
          *
          * Parameters: 
-         * mform - Instance of MainUI.  Parameters that is needed to set the value of mainform variable.
-         * tform - Instance of TransducerDataForm.  Parameters that is needed to set the value of transducerDataForm2 variable.
+         * mform - Instance of the main form.  Parameters that is needed to set the value of mainform variable.
+         * tform - Instance of TransducerDataForm.  Parameters that is needed to set the value of transducerDataForm variable.
          **************************************************************************/
-        public static void setMainform(Form mform, Form tform2)
+        public static void setMainform(Form mform, Form tform)
         {
-            mainform2 = mform;
-            transducerDataForm2 = tform2;
+            mainForm = mform;
+            transducerDataForm = tform;
         }
 
         /**************************************************************************
          * Function: getTransducerDataForm
-         * Description: Returns variable transducerDataForm2;
+         * Description: Returns variable transducerDataForm;
          * 
          * parameters: none
          *
@@ -73,22 +73,22 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
          **************************************************************************/
         public static Form getTransducerDataForm()
         {
-            return transducerDataForm2;
+            return transducerDataForm;
         }
 
         /**************************************************************************
          * Function: getMainForm
-         * Description: Returns variable mainform2;
+         * Description: Returns variable mainForm;
          * 
          * parameters: none
          * 
          * Items Created: none
          *
-         *Return: variable mainform2^
+         *Return: variable mainForm^
          **************************************************************************/
         public static Form getMainForm()
         {
-            return mainform2;
+            return mainForm;
         }
         #region service packet methods
 
@@ -296,7 +296,6 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
 
         public bool ExtractPacketData(List<byte> data)
         {
-            List<byte> returnList = new List<byte>();
             int startIndex = data.IndexOf(STX);
             int endIndex = data.IndexOf(ETX);
             if (startIndex >= 0 && endIndex > 0)
