@@ -365,8 +365,8 @@ namespace Jalvovio.Libraries.LqtTransducer
             // upgrade form opens the port.
             Thread.Sleep(750);
             String deviceFirmware = Data.ProdData.DeviceData.Status.Firmware;
-            String fileFirmwareVersion = upgradeManager.FileName;
-            LqtFirmwareUpgradeForm upgradeForm = new LqtFirmwareUpgradeForm(upgradeManager, fileFirmwareVersion, deviceFirmware);
+            String fileName = upgradeManager.FileName;
+            LqtFirmwareUpgradeForm upgradeForm = new LqtFirmwareUpgradeForm(upgradeManager, fileName, deviceFirmware);
             // When a parent form exists, the dialog is marshalled to its UI thread. Otherwise it
             // opens modally on the monitor thread.
             if (parentForm != null)
@@ -789,7 +789,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                     {
                         Byte modbusIncluded = array[125];
                         // Only 0x55 means Modbus is included. Any other value means it is not.
-                        Data.ProdData.DeviceData.Config.ModbusIncluded = modbusIncluded == 0x55 ? true : false;
+                        Data.ProdData.DeviceData.Config.ModbusIncluded = modbusIncluded == DeviceProdData.DeviceProdConfiguration.MODBUS_INCLUDED ? true : false;
                     }
                 }
             }
@@ -848,7 +848,6 @@ namespace Jalvovio.Libraries.LqtTransducer
                         //  Max Load
                         onePacket.AddRange(BitConverterUtils.Int32ToBytes((Int32)(StringUtils.ParseAndGetDouble(Data.ProdData.AcInputs.AcInputsConf.Input1[i].MaxLoad) * 65536.0)));
                         //  Polarity
-                        Data.ProdData.AcInputs.AcInputsConf.Input1[i].Polarity.ToString();
                         // Each polarity is sent as its enum name in text. The reader takes exactly
                         // two characters, so the names must be two characters long.
                         onePacket.AddRange(StringUtils.GetBytes(Data.ProdData.AcInputs.AcInputsConf.Input1[i].Polarity.ToString()));
@@ -982,18 +981,15 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                         foreach (var xVal in linParams.XVals)
                         {
-                            Double x = (Double)xVal;
-                            lstTmp.AddRange(BitConverterUtils.Int32ToBytes((Int32)x));
+                            lstTmp.AddRange(BitConverterUtils.Int32ToBytes((Int32)xVal));
                         }
                         foreach (var kVal in linParams.KVals)
                         {
-                            Double k = (Double)kVal;
-                            lstTmp.AddRange(BitConverterUtils.Int32ToBytes((Int32)(k * Math.Pow(2, 29))));
+                            lstTmp.AddRange(BitConverterUtils.Int32ToBytes((Int32)(kVal * Math.Pow(2, 29))));
                         }
                         foreach (var mVal in linParams.MVals)
                         {
-                            Double m = (Double)mVal;
-                            lstTmp.AddRange(BitConverterUtils.Int32ToBytes((Int32)(m * Math.Pow(2, 20))));
+                            lstTmp.AddRange(BitConverterUtils.Int32ToBytes((Int32)(mVal * Math.Pow(2, 20))));
                         }
 
                         list.Add(lstTmp.ToArray());

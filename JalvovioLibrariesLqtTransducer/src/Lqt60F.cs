@@ -26,7 +26,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// parser and event wiring, so an instance built with it has no protocolManager or
         /// dataParser of its own.
         /// </summary>
-        private static ILqtCommunication defaultComm = new LqtComPort("COM1", null as EventHandler);
+        private static ILqtCommunication defaultComm = new LqtComPort("COM1", null);
 
         private Thread monitorPacketThread;
 
@@ -552,10 +552,10 @@ namespace Jalvovio.Libraries.LqtTransducer
             // Pause of 750 ms after closing the port before the upgrade form is created.
             Thread.Sleep(750);
 
-            string tranducerFw = Data.ProdData.DeviceData.Status.Firmware;
-            string filePath = upgradeManager.FileName;
+            string deviceFirmware = Data.ProdData.DeviceData.Status.Firmware;
+            string fileName = upgradeManager.FileName;
 
-            LqtFirmwareUpgradeForm upgradeForm = new LqtFirmwareUpgradeForm(upgradeManager, filePath, tranducerFw);
+            LqtFirmwareUpgradeForm upgradeForm = new LqtFirmwareUpgradeForm(upgradeManager, fileName, deviceFirmware);
             
             // This runs on the monitor thread. With a parent form, the dialog is marshalled onto
             // the UI thread with BeginInvoke. Without one, ShowDialog blocks this thread until the
@@ -809,7 +809,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                         // Older firmware sends only the 4-byte epsilon. The frequency value is
                         // kept unchanged in that case.
-                        if (array.Length > 4) //Support fw where this has not existed until LQT-25
+                        if (array.Length > 4)
                         {
                             Data.ProdData.FrequencyConfig.MaxAnybusFrequency = BitConverter.ToUInt32(array, 4);
                         }
@@ -1390,7 +1390,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                 {
                     if (array.Length > 0)
                     {
-                        Data.MonitorCoreCommand.Command = (byte)array.GetValue(0);
+                        Data.MonitorCoreCommand.Command = array[0];
                         if (Data.MonitorCoreCommand.Command == 0)
                         {
                             SingleTransducer.Instance.Transducer.ProfilerStatus = false;
@@ -1658,7 +1658,6 @@ namespace Jalvovio.Libraries.LqtTransducer
                         retVal.AddRange(BitConverterUtils.Int32ToBytes(Convert.ToInt32(Data.ProdData.AcInputs.AcInputsConf.Input1[i].AutoZero), true));
                         retVal.AddRange(BitConverterUtils.Int32ToBytes((int)(StringUtils.ParseAndGetDouble(Data.ProdData.AcInputs.AcInputsConf.Input1[i].MaxLoad) * (1 << 16)),true));
 
-                        var temp = Data.ProdData.AcInputs.AcInputsConf.Input1[i].Polarity.ToString();
                         retVal.AddRange(StringUtils.GetBytes(Data.ProdData.AcInputs.AcInputsConf.Input1[i].Polarity.ToString()));
                         retVal.AddRange(StringUtils.GetBytes(Data.ProdData.AcInputs.AcInputsConf.Input2[i].Polarity.ToString()));
                         retVal.AddRange(StringUtils.GetBytes(Data.ProdData.AcInputs.AcInputsConf.Input3[i].Polarity.ToString()));
@@ -1805,11 +1804,11 @@ namespace Jalvovio.Libraries.LqtTransducer
                     userData.AddRange(StringUtils.GetBytes(Data.UserData.DeviceData.DeviceName.PadRight(20)));
                     userData.Add((byte)Data.UserData.DeviceData.DataMode);
 
-                    // On SC_11F devices the connection byte is always 0x08, whatever the user
+                    // On SC_11F devices the connection byte is always SC_11F, whatever the user
                     // picked.
                     if (Data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_11F)
                     {
-                        userData.Add((byte) 0x08);
+                        userData.Add((byte)SystemConnectionTypes.SC_11F);
                     }
                     else
                     {

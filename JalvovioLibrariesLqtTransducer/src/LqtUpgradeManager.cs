@@ -123,8 +123,8 @@ namespace Jalvovio.Libraries.LqtTransducer
 		}
 
 		/// <summary>
-		/// Runs on the UI thread, using DoEvents in its waits so the UI can still respond and call
-		/// SetAbort.
+		/// Runs on the background thread of LqtFirmwareUpgradeForm; its waits end early once SetAbort
+		/// is called.
 		/// </summary>
 		public bool Upgrade()
 		{
@@ -160,13 +160,12 @@ namespace Jalvovio.Libraries.LqtTransducer
 			// Header: STX, 'W', then the padded length as four bytes, least significant first.
 			comm.Write(new[] { BYTE_STX, BYTE_CMD_WRITE, (byte) firmwareLength, (byte) (firmwareLength >> 8), (byte) (firmwareLength >> 16), (byte) (firmwareLength >> 24) });
 
-			var bootloaderStartTimout = false;
-			// The returned value is true when the wait timed out, despite the variable name.
-			bootloaderStartTimout = WaitForAckWithTimeout(BOOTLOADER_HEADER_ACK_TIMEOUT_MS);
+			// The returned value is true when the wait timed out.
+			var bootloaderStartTimedOut = WaitForAckWithTimeout(BOOTLOADER_HEADER_ACK_TIMEOUT_MS);
 
 			// An ID of 0 with a header ack inside the time limit is treated as bootloader 1, which
 			// turns on the word reversal below.
-			if (!bootloaderStartTimout && bootloaderID == 0)
+			if (!bootloaderStartTimedOut && bootloaderID == 0)
 			{
 				bootloaderID = 1;
 			}
@@ -184,7 +183,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 			// Example: a 10000-byte image with 4096-byte packets gives 2 full packets and 1808
 			// bytes left.
 			int imagePackets = firmwareLength / packetSizesEntry.packet;
-			int lastPacketWBursts = firmwareLength % packetSizesEntry.packet;
+			int remainingBytes = firmwareLength % packetSizesEntry.packet;
 
 			int index = 0;
 
@@ -207,12 +206,12 @@ namespace Jalvovio.Libraries.LqtTransducer
 
 			// The remainder goes out in whole bursts first, and whatever is left smaller than a
 			// burst is sent in one final write.
-			while (lastPacketWBursts >= packetSizesEntry.burst && !isAborted)
+			while (remainingBytes >= packetSizesEntry.burst && !isAborted)
 			{
 				comm.Write(buffer, index, packetSizesEntry.burst);
 
 				index += packetSizesEntry.burst;
-				lastPacketWBursts -= packetSizesEntry.burst;
+				remainingBytes -= packetSizesEntry.burst;
 
 				reportProgress(index, firmwareLength);
 			}
@@ -224,7 +223,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 			}
 
 			// This can be a zero-length write when the remainder is an exact number of bursts.
-			comm.Write(buffer, index, lastPacketWBursts);
+			comm.Write(buffer, index, remainingBytes);
 
 			// --------------------------------------------------------------
 			//   Wait for Ack

@@ -281,7 +281,6 @@ namespace Jalvovio.Libraries.LqtTransducer
 
         public void WriteUserDataToFile(String filePath)
         {
-            Type type = Data.UserData.GetType();
             XmlUtils.Write(Data.UserData, filePath, true);
         }
 
@@ -340,7 +339,6 @@ namespace Jalvovio.Libraries.LqtTransducer
             }
             public String GetTurnoverVT()
             {
-                var index = data.GetAcInputNomVolt;
                 return "";
             }
         }

@@ -53,7 +53,7 @@ namespace Jalvovio.Libraries.LqtTransducer {
 
             // SelectedTransducer becomes the last ticked row and is left as it was when none is
             // ticked. It is valid only when Apply is enabled, which needs exactly one tick.
-            if(e.ColumnIndex == (int)0 && 0 <= e.RowIndex && e.RowIndex < dgv.Rows.Count) {
+            if(e.ColumnIndex == 0 && 0 <= e.RowIndex && e.RowIndex < dgv.Rows.Count) {
                 int count = 0;
                 for(int i = 0; i < dgv.Rows.Count; i++) {
                     if((bool)dgv.Rows[i].Cells[e.ColumnIndex].Value) {
@@ -69,7 +69,7 @@ namespace Jalvovio.Libraries.LqtTransducer {
         /// Only the checkbox column is editable.
         /// </summary>
         private void dgvTransducers_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e) {
-            e.Cancel = e.ColumnIndex != (int)0; //colSelected
+            e.Cancel = e.ColumnIndex != 0; //colSelected
         }
     }
 }

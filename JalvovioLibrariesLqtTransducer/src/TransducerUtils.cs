@@ -11,7 +11,7 @@ using Jalvovio.Libraries.NordaVia;
 namespace Jalvovio.Libraries.LqtTransducer {
     public class TransducerUtils {
         public static Transducer ConnectTransducer() {
-            Transducer tranducer = null;
+            Transducer transducer = null;
 
             List<Transducer> foundTransducers = ScanTransducers();
 
@@ -20,8 +20,6 @@ namespace Jalvovio.Libraries.LqtTransducer {
             // Rescans repeat while nothing is found, for up to 4000 ms; each round waits 600 ms
             // plus the scan time, so at most about six extra scans run.
             while(foundTransducers.Count ==0 && (DateTime.Now-startTime).TotalMilliseconds < 4000) {
-                TimeSpan currentTime = DateTime.Now - startTime;
-                double ms = currentTime.TotalMilliseconds;
                 Thread.Sleep(500);
                 foundTransducers = ScanTransducers();
                 Thread.Sleep(100);
@@ -33,13 +31,13 @@ namespace Jalvovio.Libraries.LqtTransducer {
             if(foundTransducers.Count==0)
                 MessageBox.Show(new Form{TopMost=true}, "Could not find any connected transducers! Please make sure it is connected and powered.", "OBS!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else if(foundTransducers.Count == 1)
-                tranducer = foundTransducers.First();
+                transducer = foundTransducers.First();
             else {
                 TransducerList transducerList = new TransducerList(foundTransducers.ToArray());
                 transducerList.ShowDialog();
-                tranducer = transducerList.SelectedTransducer;
+                transducer = transducerList.SelectedTransducer;
             }
-            return tranducer;
+            return transducer;
         }
 
         public static List<Transducer> ScanTransducers() {
@@ -69,7 +67,7 @@ namespace Jalvovio.Libraries.LqtTransducer {
             // total time is bounded by the slowest port rather than the sum.
             discoverTransducers.ForEach(d => d.StartScan());
 
-            discoverTransducers.ForEach(d => d.WaitUnitlComplete());
+            discoverTransducers.ForEach(d => d.WaitUntilComplete());
 
             // Ports with no recognised reply are left out; an empty list means nothing answered.
             return discoverTransducers.Where(d => d.DiscoveredTransducer != null).Select(d => d.DiscoveredTransducer).ToList();
@@ -86,7 +84,7 @@ namespace Jalvovio.Libraries.LqtTransducer {
             public Transducer DiscoveredTransducer { get; internal set; }
             #endregion
             #region public methods
-            public void WaitUnitlComplete() {
+            public void WaitUntilComplete() {
                 int loops = 0;
 
                 // Polls in 20 ms steps for at most 250 loops, about 5 seconds; it returns after
@@ -150,7 +148,7 @@ namespace Jalvovio.Libraries.LqtTransducer {
                     }
                 } finally {
                     // The port is always closed and the event always set, even on failure, so
-                    // WaitUnitlComplete does not run its full timeout.
+                    // WaitUntilComplete does not run its full timeout.
                     com.Close(false);
                     if(resetEvent!=null)
                         resetEvent.Set();                    
