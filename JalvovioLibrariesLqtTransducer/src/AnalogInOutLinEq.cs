@@ -31,7 +31,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 		/// Number of segments, one less than the count of active points; zero or negative when
 		/// fewer than two points are active.
 		/// </summary>
-		private int equationPoints;
+		private int segmentCount;
 		public List<double> XVals { get; internal set; }
 		public List<double> MVals { get; internal set; }
 		public List<double> KVals { get; internal set; }
@@ -55,12 +55,12 @@ namespace Jalvovio.Libraries.LqtTransducer
 		public double GetYFromX(double xVal, MeasuredData data)
 		{
 			// Falls back to the last segment when no segment brackets xVal.
-			int  index = equationPoints - 1; // Default is highest value
-			if (equationPoints <= 0)	index = 0;
+			int  index = segmentCount - 1; // Default is highest value
+			if (segmentCount <= 0)	index = 0;
 
-			for (int i=0; i < equationPoints; i++)
+			for (int i=0; i < segmentCount; i++)
 			{
-				// Reads XVals[i+1], so equationPoints must stay at most 4 to keep the index within
+				// Reads XVals[i+1], so segmentCount must stay at most 4 to keep the index within
 				// the five X values.
 				if ( XVals[i] <= xVal && xVal <= XVals[i+1])
 				{ 
@@ -73,8 +73,8 @@ namespace Jalvovio.Libraries.LqtTransducer
 			// last segment is extended.
 			if (xVal < XVals[0]) 
 				index = 0;
-			if (equationPoints >= 0 && xVal > XVals[equationPoints])
-				index = equationPoints > 0 ? equationPoints - 1 : 0;
+			if (segmentCount >= 0 && xVal > XVals[segmentCount])
+				index = segmentCount > 0 ? segmentCount - 1 : 0;
 
 		   // Evaluates Y = M + K*x for the chosen segment; the data parameter is not used.
 		   return   xVal * KVals[index] + MVals[index] ;
@@ -126,7 +126,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 		 *	Jalvovio.Libraries.NordaVia.StringUtils.ParseAndGetDouble - For getting the critical numeric data from strings
 		 * 
 		 * Important variables: 
-		 *	equationPoints - the total equation points to use
+		 *	segmentCount - the number of segments to use
 		 *	XVals - used to calculate the X value for the equation
 		 *	MVals - used to calculate the constant of the equation
 		 *	KVals - used to calculate the coefficient of the equation
@@ -135,7 +135,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 		public AnalogInOutLinEq(AnalogOutputUserData.AnalogOutputUserSettings output)
 		{
 			// With five active points this gives 4 segments; with one active point it gives 0.
-			equationPoints = output.Points.Count(p => p.IsActive) - 1;
+			segmentCount = output.Points.Count(p => p.IsActive) - 1;
 			MVals = new List<double> { 0, 0, 0, 0 };
 			KVals = new List<double> { 0, 0, 0, 0 };
 			XVals = new List<double> { 0, 0, 0, 0, 0 };

@@ -1085,14 +1085,14 @@ namespace Jalvovio.Libraries.LqtTransducer
                 // the measured quantity.
                 if (rbnTestMode.Checked)
                 {
-                    var tTemp =
+                    var testValueInput =
                         new DoubleTextInputControl(txtTestValue,
                                                    3,
                                                    MeasuredData.GetMaxRange.Value,
                                                    MeasuredData.GetMinRange.Value,
                                                     dataMaxRange: null);
-                    tTemp.DataChangedColor = Color.White;
-                    inputControl.Add(tTemp);
+                    testValueInput.DataChangedColor = Color.White;
+                    inputControl.Add(testValueInput);
                 }
 
                 for (int point = 0; point < 5; point++)
@@ -1142,8 +1142,8 @@ namespace Jalvovio.Libraries.LqtTransducer
                 if (rbnTestMode.Checked)
                 {
                     txtTestValue.SetText("0");
-                    // Test mode starts at 0 with a step of one tenth of the nominal range in its
-                    // prefixed unit. A nominal 5 A gives a step of 0.5.
+                    // Test mode starts at 0 with a step of one tenth of the prefix value of the
+                    // nominal range. A nominal 5 A gives a step of 0.1, a nominal 20 kV one of 100.
                     double nominalRange = MeasuredData.GetNominalRange.Value;
                     var nomOut = nominalRange.ConvertToSiValue();
                     txtStepValue.SetText((nomOut.PrefixValue / 10).ToString());
@@ -1438,15 +1438,15 @@ namespace Jalvovio.Libraries.LqtTransducer
                     // Converts the stored secondary input to primary. With a primary scale of 100
                     // and a secondary scale of 1, a stored 0.5 gives 50.
                     double factor = val * primScaleVal / secScaleVal;
-                    string secondaryScaleString = MeasuredData.GetPrefixAndSufix(mode);
+                    string primaryUnitText = MeasuredData.GetPrefixAndSufix(mode);
 
                     // Divides by the prefix value of the primary unit text, so a factor of 50000
                     // shown with a prefix worth 1000 becomes 50.
-                    double secScale =
-                        SiPrefixUtils.GetPrefixValue(secondaryScaleString);
+                    double primPrefixValue =
+                        SiPrefixUtils.GetPrefixValue(primaryUnitText);
                     return
                         (factor /
-                         secScale)
+                         primPrefixValue)
                         .GetDoubleString(MeasuredData.Decimals,
                                          digitsAfter:
                                              true);
@@ -1503,7 +1503,7 @@ namespace Jalvovio.Libraries.LqtTransducer
 
             public string Report_GetOutputString()
             {
-                string inputs = "";
+                string outputs = "";
 
                 if (IsOn == false)
                 {
@@ -1512,13 +1512,13 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                 int lastPoint = UserOutput.Points.Count(p => p.IsActive);
 
-                inputs = UserOutput[0].OutValue;
+                outputs = UserOutput[0].OutValue;
                 for (int point = 1; point < lastPoint; point++)
                 {
-                    inputs += "..." + UserOutput[point].OutValue;
+                    outputs += "..." + UserOutput[point].OutValue;
                 }
-                inputs += " " + ProdOutput.DeviceConfig.Unit;
-                return inputs;
+                outputs += " " + ProdOutput.DeviceConfig.Unit;
+                return outputs;
             }
 
             public bool IsOn
@@ -1551,20 +1551,20 @@ namespace Jalvovio.Libraries.LqtTransducer
                     // Primary-mode entry is scaled back to secondary units by the inverse ratio
                     // used in getInVal, so a value typed in primary is stored in the same units as
                     // one typed in secondary.
-                    double x = val * secScaleVal / primScaleVal;
+                    double secValue = val * secScaleVal / primScaleVal;
 
                     string primaryScaleString = MeasuredData.GetPrefixAndSufix(DisplayDataModes.Primary);
-                    double primScale =
+                    double primPrefixValue =
                         SiPrefixUtils.GetPrefixValue(primaryScaleString);
                     // Reapplies the prefix of the primary unit text so the stored number is in
                     // base units. If the primary unit carries a factor of 1000, a typed 2 becomes
                     // 2000 times the secondary-to-primary ratio.
-                    double cX = x * primScale;
+                    double storedValue = secValue * primPrefixValue;
 
                     // Stores four more decimals than are shown, so converting the value back to
                     // primary for display does not lose precision.
                     UserOutput[point].InValue =
-                    cX.GetDoubleString(MeasuredData.Decimals + 4, digitsAfter: true);
+                    storedValue.GetDoubleString(MeasuredData.Decimals + 4, digitsAfter: true);
                 }
                 else
                 {

@@ -397,13 +397,12 @@ namespace Jalvovio.Libraries.LqtTransducer
                 // (real assumes pf=1, imag assumes pf=0 - truth is in between, 
                 //  but measured max value is just P_rms for AC no matter what pf is).
                 // the VA to PF to P or Q conversion is only applied towards transd outputs.
-                double TDAc_pf = SingleTransducer.Instance.Transducer.Data.GetAcInputNomCurr 
+                double nominalInputPower = SingleTransducer.Instance.Transducer.Data.GetAcInputNomCurr 
                                * SingleTransducer.Instance.Transducer.Data.GetAcInputNomVolt * Math.Sqrt(3);
                 // Pulses per hour at full scale: the entered imp/kWh (or imp/kvarh) times the
                 // secondary nominal power in W or var, divided by 1000. For example, 1000 imp/kWh
                 // at 5 A and 100 V gives about 866 W of secondary power, so about 866 imp/h.
-                double pulsesPerHourImpWh_VarH = (freqInputVal / 1000.0) * TDAc_pf;
-                double pulsesPerHour = pulsesPerHourImpWh_VarH;
+                double pulsesPerHourImpWh_VarH = (freqInputVal / 1000.0) * nominalInputPower;
                 // The primary pulse value is the VT x CT turnover ratio divided by the entered
                 // pulses per Wh. For example, a ratio of 1000 and 1000 imp/kWh give 1000 Wh/imp on
                 // the primary side, which is shown as 1 kWh/imp once the SI prefix is split off.
@@ -419,7 +418,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                 }
                 // The secondary rate is shown with no SI prefix, unlike the primary pulse value
                 // below.
-                ControlAccessMethods.SetText(lblPulsePerH, StringUtils.GetDoubleString(pulsesPerHour, 1, 1, false));
+                ControlAccessMethods.SetText(lblPulsePerH, StringUtils.GetDoubleString(pulsesPerHourImpWh_VarH, 1, 1, false));
                 ControlAccessMethods.SetText(lblPulsePerHSuffix, "imp/h ");
 
                 if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.ActiveEnergyP)
@@ -447,20 +446,20 @@ namespace Jalvovio.Libraries.LqtTransducer
                 ControlAccessMethods.SetText(lblPulseValInv, StringUtils.GetDoubleString(1 / pulsesPerHourPrimaryWh_VarH_Ratio.Value, 3, 1, false));
 
 
-                Color err = Color.Red;
-                Color aut = Color.Yellow;
-                Color bg = Color.White;
+                Color errorColor = Color.Red;
+                Color unsavedColor = Color.Yellow;
+                Color normalColor = Color.White;
 
                 // Only the computed rate at full scale is checked against the hardware maximum
                 // pulses per hour. The primary pulse value and the pulse length are not checked
                 // here.
                 if (pulsesPerHourImpWh_VarH > pulsesPerHourMax)
                 {
-                    ControlAccessMethods.SetBackColor(lblPulseVal, err);
-                    ControlAccessMethods.SetBackColor(lblPulseValInv, err);
-                    ControlAccessMethods.SetBackColor(lblPulsePerH, err);
-                    ControlAccessMethods.SetBackColor(lblMaxPulseValue, err);
-                    ControlAccessMethods.SetBackColor(txtPulseFreq, err);
+                    ControlAccessMethods.SetBackColor(lblPulseVal, errorColor);
+                    ControlAccessMethods.SetBackColor(lblPulseValInv, errorColor);
+                    ControlAccessMethods.SetBackColor(lblPulsePerH, errorColor);
+                    ControlAccessMethods.SetBackColor(lblMaxPulseValue, errorColor);
+                    ControlAccessMethods.SetBackColor(txtPulseFreq, errorColor);
                     // This reports an input error upward so that the Save handler can react. The
                     // text box stays red until a valid value is entered.
                     handleTextInputStateEvent(txtPulseFreq, new TextInputControlEditStateEventArg(TextInputControlEditState.UserInputError));
@@ -477,12 +476,12 @@ namespace Jalvovio.Libraries.LqtTransducer
                     // yellow.
                     if (txtPulseFreq.Text != userOutput.PulseFreq)
                     {
-                        ControlAccessMethods.SetBackColor(txtPulseFreq, aut);
+                        ControlAccessMethods.SetBackColor(txtPulseFreq, unsavedColor);
                         handleTextInputStateEvent(txtPulseFreq, new TextInputControlEditStateEventArg(TextInputControlEditState.UnwrittenData));
                     }
                     else
                     {
-                        ControlAccessMethods.SetBackColor(txtPulseFreq, bg);
+                        ControlAccessMethods.SetBackColor(txtPulseFreq, normalColor);
                         handleTextInputStateEvent(txtPulseFreq, new TextInputControlEditStateEventArg(TextInputControlEditState.Normal));
                     }
                 }
@@ -519,16 +518,16 @@ namespace Jalvovio.Libraries.LqtTransducer
                 // The primary power range is reported from zero to the nominal value, for example
                 // "0 ... 1.000 kW".
                 string retValue = "0 ... ";
-                var infoLH = SiPrefixUtils.ConvertToSiValue(SingleTransducer.Instance.Transducer.Data.GetPrimPowerToTD, "", "", null);
-                retValue = retValue + StringUtils.GetDoubleString(infoLH.Value, 3, 1, false);
+                var primPower = SiPrefixUtils.ConvertToSiValue(SingleTransducer.Instance.Transducer.Data.GetPrimPowerToTD, "", "", null);
+                retValue = retValue + StringUtils.GetDoubleString(primPower.Value, 3, 1, false);
 
                 if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.ActiveEnergyP)
                 {
-                    retValue = retValue + " " + infoLH.Prefix + "W";
+                    retValue = retValue + " " + primPower.Prefix + "W";
                 }
                 else
                 {
-                    retValue = retValue + " " + infoLH.Prefix + "var";
+                    retValue = retValue + " " + primPower.Prefix + "var";
                 }
                 return retValue;
             }
@@ -537,15 +536,15 @@ namespace Jalvovio.Libraries.LqtTransducer
                 // This is the same format as the primary range, but uses the secondary nominal
                 // power.
                 string retValue = "0 ... ";
-                var infoLH = SiPrefixUtils.ConvertToSiValue(SingleTransducer.Instance.Transducer.Data.GetSecPowerToTD, "", "", null);
-                retValue = retValue + StringUtils.GetDoubleString(infoLH.Value, 3, 1, false);
+                var secPower = SiPrefixUtils.ConvertToSiValue(SingleTransducer.Instance.Transducer.Data.GetSecPowerToTD, "", "", null);
+                retValue = retValue + StringUtils.GetDoubleString(secPower.Value, 3, 1, false);
                 if (userOutput.TargetPower == BinaryOutputUserData.SourceEnergy.ActiveEnergyP)
                 {
-                    retValue = retValue + " " + infoLH.Prefix + "W";
+                    retValue = retValue + " " + secPower.Prefix + "W";
                 }
                 else
                 {
-                    retValue = retValue + " " + infoLH.Prefix + "var";
+                    retValue = retValue + " " + secPower.Prefix + "var";
                 }
                 return retValue;
             }
@@ -563,8 +562,7 @@ namespace Jalvovio.Libraries.LqtTransducer
                     // power, divided by 1000. It is the same formula as the on-screen imp/h
                     // figure, but it uses the saved value rather than the text box.
                     var maxPulsesPerHourInfoSec = SiPrefixUtils.ConvertToSiValue(((StringUtils.ParseAndGetDouble(userOutput.PulseFreq) * SingleTransducer.Instance.Transducer.Data.GetSecPowerToTD) / 1000.0), "", "");
-                    string maxPulsesPerHour = "0 ... " + StringUtils.GetDoubleString(maxPulsesPerHourInfoSec.Value, 3, 1, false) + " " + maxPulsesPerHourInfoSec.Prefix + "imp/h";
-                    return maxPulsesPerHour;
+                    return "0 ... " + StringUtils.GetDoubleString(maxPulsesPerHourInfoSec.Value, 3, 1, false) + " " + maxPulsesPerHourInfoSec.Prefix + "imp/h";
                 }
             }
 

@@ -21,7 +21,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         public virtual ushort ANALOG_OUTPUT_USER_SETTINGS_SAVE { get { return 82; } }
 
         /// <summary>
-        /// Gets the output1 isolated analog output user parameter save identifier.
+        /// Gets the binary output user parameter save identifier.
         /// </summary>
         public virtual ushort BINARY_OUTPUT_USER_SETTINGS_SAVE { get { return 258; } }
 

@@ -50,29 +50,21 @@ namespace Jalvovio.Libraries.LqtTransducer {
             U23 = new MeasuredDataPhaseVoltage(MeasuredDataIds.U23);
             U31 = new MeasuredDataPhaseVoltage(MeasuredDataIds.U31);
 
-            string unit = "W";
-            P123 = new MeasuredDataSystemPower(MeasuredDataIds.P, unit);
+            P123 = new MeasuredDataSystemPower(MeasuredDataIds.P, "W");
 
-            string unit2 = "W";
-            P1 = new MeasuredDataPower(MeasuredDataIds.P1, unit2);
+            P1 = new MeasuredDataPower(MeasuredDataIds.P1, "W");
 
-            string unit3 = "W";
-            P2 = new MeasuredDataPower(MeasuredDataIds.P2, unit3);
+            P2 = new MeasuredDataPower(MeasuredDataIds.P2, "W");
 
-            string unit4 = "W";
-            P3 = new MeasuredDataPower(MeasuredDataIds.P3, unit4);
+            P3 = new MeasuredDataPower(MeasuredDataIds.P3, "W");
 
-            string unit5 = "var";
-            Q123 = new MeasuredDataSystemPower(MeasuredDataIds.Q, unit5);
+            Q123 = new MeasuredDataSystemPower(MeasuredDataIds.Q, "var");
 
-            string unit6 = "var";
-            Q1 = new MeasuredDataPower(MeasuredDataIds.Q1, unit6);
+            Q1 = new MeasuredDataPower(MeasuredDataIds.Q1, "var");
 
-            string unit7 = "var";
-            Q2 = new MeasuredDataPower(MeasuredDataIds.Q2, unit7);
+            Q2 = new MeasuredDataPower(MeasuredDataIds.Q2, "var");
 
-            string unit8 = "var";
-            Q3 = new MeasuredDataPower(MeasuredDataIds.Q3, unit8);
+            Q3 = new MeasuredDataPower(MeasuredDataIds.Q3, "var");
 
 
             S123 = new MeasuredDataApparentSystemPower(MeasuredDataIds.S);
@@ -172,8 +164,7 @@ namespace Jalvovio.Libraries.LqtTransducer {
         /// </summary>
         public void SetData(TransducerData data) {
             lock (listLock) {
-                List<MeasuredData> Items = GetList();                
-                Items.ForEach(v => v.data = data);
+                GetList().ForEach(v => v.data = data);
             }
         }
 
@@ -493,25 +484,25 @@ namespace Jalvovio.Libraries.LqtTransducer {
 
         public override double PrimaryScale {
             get {
-                double primVal = SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Voltage.PrimarySuffix.ToString());
-                double PrimMultiplier = StringUtils.ParseAndGetDouble(data.UserData.AcInputs.Voltage.PrimaryInput);
-                double SecVal = StringUtils.ParseAndGetDouble(data.UserData.AcInputs.Voltage.SecondaryInput);
-                double prefFact = StringUtils.ParseAndGetDouble(data.ProdData.AcInputs.acInputsConf.Input1.Voltage.NominalRange);
+                double primPrefixValue = SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Voltage.PrimarySuffix.ToString());
+                double primInput = StringUtils.ParseAndGetDouble(data.UserData.AcInputs.Voltage.PrimaryInput);
+                double secInput = StringUtils.ParseAndGetDouble(data.UserData.AcInputs.Voltage.SecondaryInput);
+                double secNominalRange = StringUtils.ParseAndGetDouble(data.ProdData.AcInputs.acInputsConf.Input1.Voltage.NominalRange);
 
                 // A secondary input of zero yields a primary scale of 0, which avoids dividing by
                 // zero; every primary value then reads 0.
-                if (SecVal == 0) return 0;
+                if (secInput == 0) return 0;
 
                 // The primary full scale is the prefix factor × primary ratio × secondary nominal
                 // / secondary input. For example, k (1000) · 20 · 100 / 100 gives 20000 V at full
                 // scale.
-                return primVal * PrimMultiplier * prefFact / SecVal;
+                return primPrefixValue * primInput * secNominalRange / secInput;
             }
         }
         public override SiPrefixUtils.SiPrefixVal GetSecondaryNominalRange {
             get {
-                double sp = SiPrefixUtils.GetPrefixValue(this.GetPrefixAndSufix());
-                return new SiPrefixUtils.SiPrefixVal(data.GetAcSecVolt, Suffix,SiPrefixUtils.GetPrefixSymbol(sp));
+                double prefixValue = SiPrefixUtils.GetPrefixValue(this.GetPrefixAndSufix());
+                return new SiPrefixUtils.SiPrefixVal(data.GetAcSecVolt, Suffix,SiPrefixUtils.GetPrefixSymbol(prefixValue));
             }
         }
         public override string GetPrefixAndSufix(DisplayDataModes? mode = null) {
@@ -604,8 +595,8 @@ namespace Jalvovio.Libraries.LqtTransducer {
 
         public override SiPrefixUtils.SiPrefixVal GetSecondaryNominalRange {
             get {
-                double sp = SiPrefixUtils.GetPrefixValue(this.GetPrefixAndSufix());
-                return new SiPrefixUtils.SiPrefixVal(data.GetAcSecCurr, Suffix, SiPrefixUtils.GetPrefixSymbol(sp));
+                double prefixValue = SiPrefixUtils.GetPrefixValue(this.GetPrefixAndSufix());
+                return new SiPrefixUtils.SiPrefixVal(data.GetAcSecCurr, Suffix, SiPrefixUtils.GetPrefixSymbol(prefixValue));
             }
         }
 
@@ -638,15 +629,15 @@ namespace Jalvovio.Libraries.LqtTransducer {
 
         public override double PrimaryScale {
             get {
-                double primVal = SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Current.PrimarySuffix.ToString());
-                double PrimMultiplier = StringUtils.ParseAndGetDouble(data.UserData.AcInputs.Current.PrimaryInput);
-                double SecVal = StringUtils.ParseAndGetDouble(data.UserData.AcInputs.Current.SecondaryInput);
-                double prefFact = StringUtils.ParseAndGetDouble(data.ProdData.AcInputs.acInputsConf.Input1.Current.NominalRange);
+                double primPrefixValue = SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Current.PrimarySuffix.ToString());
+                double primInput = StringUtils.ParseAndGetDouble(data.UserData.AcInputs.Current.PrimaryInput);
+                double secInput = StringUtils.ParseAndGetDouble(data.UserData.AcInputs.Current.SecondaryInput);
+                double secNominalRange = StringUtils.ParseAndGetDouble(data.ProdData.AcInputs.acInputsConf.Input1.Current.NominalRange);
                 // A zero secondary input gives 0 here, just as for voltage, so every primary
                 // current reads 0.
-                if (SecVal == 0) return 0;
+                if (secInput == 0) return 0;
 
-                return primVal * PrimMultiplier * prefFact / SecVal;
+                return primPrefixValue * primInput * secNominalRange / secInput;
             }
         }
 

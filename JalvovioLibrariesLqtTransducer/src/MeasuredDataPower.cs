@@ -119,13 +119,12 @@ namespace Jalvovio.Libraries.LqtTransducer
 
                 // Each ratio scales the nominal secondary range up to the primary side. For
                 // example 20 kV / 100 V with a 100 V nominal range gives 20000.
-                double ret = dPrimCurrUnit * dPrimCurr * dSecCurrNomRang / dSecCurr,
-                       ret2 = dPrimVoltUnit * dPrimVolt * dSecVoltNomRang / dSecVolt;
+                double currentScale = dPrimCurrUnit * dPrimCurr * dSecCurrNomRang / dSecCurr,
+                       voltageScale = dPrimVoltUnit * dPrimVolt * dSecVoltNomRang / dSecVolt;
 
                 // The sqrt(3) divisor matches SecondaryScale, so PrimaryScale / SecondaryScale is
                 // the plain VT x CT ratio.
-                double dPrimScale = ret * ret2 / Math.Sqrt(3);
-                return dPrimScale;
+                return currentScale * voltageScale / Math.Sqrt(3);
             }
         }
 
@@ -158,11 +157,11 @@ namespace Jalvovio.Libraries.LqtTransducer
             string prefix = "";
             if (m == DisplayDataModes.Primary)
             {
-                double dPrefixValue1 = SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Voltage.PrimarySuffix.ToString());
-                double dPrefixValue2 = SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Current.PrimarySuffix.ToString());
+                double voltPrefixValue = SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Voltage.PrimarySuffix.ToString());
+                double currPrefixValue = SiPrefixUtils.GetPrefixValue(data.UserData.AcInputs.Current.PrimarySuffix.ToString());
                 // Multiplying the two prefix values combines them. For example k (1e3) x k (1e3)
                 // gives the symbol for 1e6.
-                prefix = SiPrefixUtils.GetPrefixSymbol(dPrefixValue1 * dPrefixValue2) + Suffix;
+                prefix = SiPrefixUtils.GetPrefixSymbol(voltPrefixValue * currPrefixValue) + Suffix;
             }
             else
             {

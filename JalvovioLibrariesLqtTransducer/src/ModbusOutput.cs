@@ -379,8 +379,8 @@ namespace Jalvovio.Libraries.LqtTransducer
         {
             // The address is stored as text. It is only accepted when its whole number part lies
             // between 0 and maxAddress, otherwise the previous address stays.
-            var chekAddress = (int)txtAddress.Text.ParseAndGetDouble();
-            if (0 <= chekAddress && chekAddress <= maxAddress)
+            var address = (int)txtAddress.Text.ParseAndGetDouble();
+            if (0 <= address && address <= maxAddress)
             {
                 userOutput.Address = txtAddress.Text;
             }

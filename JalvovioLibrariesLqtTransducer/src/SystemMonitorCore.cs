@@ -119,8 +119,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// </summary>
         public bool GetADCBit(int bit)
         {
-            bool ret = (this.adcsampleratebitmask & (1 << (bit - 1))) != 0x00;
-                return ret;
+            return (this.adcsampleratebitmask & (1 << (bit - 1))) != 0x00;
         }
 
         /// <summary>
@@ -129,38 +128,32 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// </summary>
         public bool GetACBit(int bit)
         {
-            bool ret = (this.acmeasureupdateratebitmask & (1 << (bit - 1))) != 0x00;
-                return ret;
+            return (this.acmeasureupdateratebitmask & (1 << (bit - 1))) != 0x00;
         }
 
         public bool GetAOBit(int bit)
         {
-            bool ret = (this.analogoutputupdateratebitmask & (1 << (bit - 1))) != 0x00;
-                return ret;
+            return (this.analogoutputupdateratebitmask & (1 << (bit - 1))) != 0x00;
         }
 
         public bool GetOISCOMBit(int bit)
         {
-            bool ret = (this.outputinterfacescombitmask & (1 << (bit - 1))) != 0x00;
-                return ret;
+            return (this.outputinterfacescombitmask & (1 << (bit - 1))) != 0x00;
         }
 
         public bool GetOIAnalogBit(int bit)
         {
-            bool ret = (this.outputinterfaceanalogbitmask & (1 << (bit - 1))) != 0x00;
-                return ret;
+            return (this.outputinterfaceanalogbitmask & (1 << (bit - 1))) != 0x00;
         }
 
         public bool GetOIBinaryBit(int bit)
         {
-            bool ret = (this.outputinterfacebinarybitmask & (1 << (bit - 1))) != 0x00;
-                return ret;
+            return (this.outputinterfacebinarybitmask & (1 << (bit - 1))) != 0x00;
         }
 
         public bool GetOILEDBit(int bit)
         {
-            bool ret = (this.outputinterfaceledbitmask & (1 << (bit - 1))) != 0x00;
-                return ret;
+            return (this.outputinterfaceledbitmask & (1 << (bit - 1))) != 0x00;
         }
         #endregion
 

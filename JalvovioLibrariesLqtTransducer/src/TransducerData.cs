@@ -172,18 +172,17 @@ namespace Jalvovio.Libraries.LqtTransducer
             get
             {
                 // Unlike GetAcPrimBySecPower, this ratio includes the primary prefixes. For
-                // example 20 kV/100 V and 200 A/5 A give 200000 x 40 = 8e6.
+                // example 20 kV/100 V and 200 A/5 A give 200 x 40 = 8000.
                 double curr = GetAcPrimCurr / GetAcSecCurr * SiPrefixUtils.GetPrefixValue(UserData.AcInputs.Current.PrimarySuffix.ToString());
                 double volt = GetAcPrimVolt / GetAcSecVolt * SiPrefixUtils.GetPrefixValue(UserData.AcInputs.Voltage.PrimarySuffix.ToString());
                 return curr * volt;
             }
         }
 
-        public string GetAoInX(int index1, int index2)
+        public string GetAoInX(int outputIndex, int pointIndex)
         {
-            // index1 selects the analog output and index2 selects the set point within it.
-            AnalogOutputUserData.AnalogOutputUserSettings.InOutPoint point = UserData.AnalogOutputs[index1][index2];
-            MeasuredData aoMeasuredData = MeasuredData[UserData.AnalogOutputs[index1].Type];
+            AnalogOutputUserData.AnalogOutputUserSettings.InOutPoint point = UserData.AnalogOutputs[outputIndex][pointIndex];
+            MeasuredData aoMeasuredData = MeasuredData[UserData.AnalogOutputs[outputIndex].Type];
 
             // The stored InValue is always secondary. In primary mode it is converted for display
             // only.
@@ -242,8 +241,8 @@ namespace Jalvovio.Libraries.LqtTransducer
         public string GetTargetValuePrefixSufix()
         {
             MeasuredData aoMeasuredData = MeasuredData[UserData.AnalogOutputs.Output1.Type];
-            double dVoltageScale = 1, 
-                dCurrentScale = 1;
+            double voltPrefixValue = 1, 
+                currPrefixValue = 1;
 
             // Unprocessed data has no unit, so an empty string is returned.
             if (UserData.DeviceData.DataMode == DisplayDataModes.Unprocessed)
@@ -251,20 +250,20 @@ namespace Jalvovio.Libraries.LqtTransducer
                 
             if (UserData.DeviceData.DataMode == DisplayDataModes.Primary)
             {
-                dVoltageScale = SiPrefixUtils.GetPrefixValue(UserData.AcInputs.Voltage.PrimarySuffix.ToString());
-                dCurrentScale = SiPrefixUtils.GetPrefixValue(UserData.AcInputs.Current.PrimarySuffix.ToString());                
+                voltPrefixValue = SiPrefixUtils.GetPrefixValue(UserData.AcInputs.Voltage.PrimarySuffix.ToString());
+                currPrefixValue = SiPrefixUtils.GetPrefixValue(UserData.AcInputs.Current.PrimarySuffix.ToString());                
             }
 
             // All three power kinds are shown as "W" with the combined voltage x current prefix.
             if (aoMeasuredData.Prefix == "W" || aoMeasuredData.Prefix == "var" ||
                 aoMeasuredData.Prefix == "VA")
-                return SiPrefixUtils.GetPrefixSymbol(dVoltageScale * dCurrentScale) + "W";
+                return SiPrefixUtils.GetPrefixSymbol(voltPrefixValue * currPrefixValue) + "W";
 
             if (aoMeasuredData.Prefix == "V")
-                return SiPrefixUtils.GetPrefixSymbol(dVoltageScale) + "V";
+                return SiPrefixUtils.GetPrefixSymbol(voltPrefixValue) + "V";
 
             if (aoMeasuredData.Prefix == "A")
-                return SiPrefixUtils.GetPrefixSymbol(dCurrentScale) + "A";
+                return SiPrefixUtils.GetPrefixSymbol(currPrefixValue) + "A";
 
             // Any other quantity keeps its own Prefix text unchanged.
             return aoMeasuredData.Prefix;
@@ -274,9 +273,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         {
             get
             {
-                string txt = SiPrefixUtils.ConvertToSiValue(GetTurnoverVTxCT, "", "").ToString();
-
-                return txt;
+                return SiPrefixUtils.ConvertToSiValue(GetTurnoverVTxCT, "", "").ToString();
             }
         }       
         
