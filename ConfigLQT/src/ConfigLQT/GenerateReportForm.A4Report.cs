@@ -164,7 +164,7 @@ namespace ConfigLQT
                 fp = fp + 1;
             }
 
-            // The input system row is left out for open-type enclosures, so in that case the right
+            // The input system row is left out for LT10 enclosures, so in that case the right
             // column is one row shorter.
             if (SingleTransducer.Instance.Transducer.Enclosure != TransducerEnclosure.LT10)
             {

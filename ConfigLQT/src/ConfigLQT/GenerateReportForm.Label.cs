@@ -83,7 +83,7 @@ namespace ConfigLQT
             x2++;
             g.DrawString(tb_TransducerName.Text, fontS, Brushes.Black, x1, y0-0.4f);
 
-            // The label names voltage for HART and current for FF_PA; any other connection type
+            // The label names voltage for SC_22 and current for SC_21; any other connection type
             // gets no row captions, though the values are still drawn.
             if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22)
             {
@@ -112,7 +112,7 @@ namespace ConfigLQT
                 }
             }
 
-            // With HART PV output, row one shows the primary/secondary pair and row two the
+            // When AO1 outputs the frequency, row one shows the primary/secondary pair and row two the
             // measuring range; otherwise each row shows a single value.
             if (AO1.GetDataType == MeasuredDataIds.F)
             {

@@ -40,7 +40,7 @@ namespace ConfigLQT
             InitFromTransducer_BinaryOutput(transducerdata, userMapping);
             InitFromTransducer_SerialCom(transducerdata, userMapping);
 
-            // The primary/secondary choice for the label range is offered only for the Panel12
+            // The primary/secondary choice for the label range is offered only for the LQT400
             // enclosure; for every other enclosure the group stays hidden.
             if (SingleTransducer.Instance.Transducer.Enclosure == TransducerEnclosure.LQT400)
             {
@@ -76,8 +76,8 @@ namespace ConfigLQT
             this.lblInput_PrimaryTitle.Text = Translations.Primary;
             this.lblInput_SecondaryTitle.Text = Translations.Secondary;
 
-            // A DC voltage device has no voltage transformer ratio to show, so the voltage row is
-            // hidden instead of filled.
+            // An SC_21 device measures no voltage, so the voltage row is hidden instead of
+            // filled.
             if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21)
             {
                 this.lblInput_U.Visible = false;
@@ -88,7 +88,7 @@ namespace ConfigLQT
                 this.tbSecondaryU.Text = transducerdata.UserData.AcInputs.Voltage.SecondaryInputWithPrefix;
             }
 
-            // A DC current device likewise hides the current row.
+            // An SC_22 device likewise hides the current row.
             if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22)
             {
                 this.lblInput_I.Visible = false;
@@ -99,7 +99,7 @@ namespace ConfigLQT
                 this.tbSecondaryI.Text = transducerdata.UserData.AcInputs.Current.SecondaryInputWithPrefix;
             }
 
-            // The system connection wiring only applies to AC devices; both DC types hide it
+            // The system connection wiring only applies to AC devices; SC_21 and SC_22 hide it
             // together.
             if (SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21 || SingleTransducer.Instance.TdProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22 )
             {

@@ -15,13 +15,13 @@ namespace ConfigLQT
 	{
 		/// <summary>
 		/// Fills the input lookup table that contains all visible system connection options
-		/// for the users based on their UserSystemInputType.
+		/// for the users based on their system connection type.
 		/// </summary>
 		static MainForm()
 		{
 			// Maps each user input type to the connection types offered for it. Wider types
 			// include the narrower ones, so SC_11 offers all eight AC types,
-			// SC_01 offers SC_00 and itself, and the DC types offer only themselves.
+			// SC_01 offers SC_00 and itself, and SC_11F, SC_21 and SC_22 offer only themselves.
 			UserSystemInputLut = new Dictionary<SystemConnectionTypes, SystemConnectionTypes[]>()
 			{
 				{SystemConnectionTypes.SC_00, new []{SystemConnectionTypes.SC_00}},

@@ -242,7 +242,7 @@ namespace ConfigLQT
                 btnChangeSystemConnection.SetVisible(false);
                 lblSystemConnectionType.SetVisible(false);
 
-                // On LT10 exactly one group is shown. LT10_1P2W keeps the current fields, and
+                // On LT10 exactly one group is shown. SC_21 keeps the current fields, and
                 // every other LT10 connection keeps the voltage fields.
                 if (SingleTransducer.Instance.Transducer.Data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21)
                 {

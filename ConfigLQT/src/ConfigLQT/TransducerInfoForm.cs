@@ -29,7 +29,7 @@ namespace ConfigLQT
             lblSerialNumber.Text = data.ProdData.DeviceData.Config.SerialNo;
             lblFirmwareTitle.Text = Translations.Firmware + ":";
             lblFirmware.Text = data.ProdData.DeviceData.Status.PopularFirmwareName;
-            // Both AuxillarySupply and HighTension devices hide the input system row. Rows are
+            // Both SC_21 and SC_22 devices hide the input system row. Rows are
             // AutoSize, so hidden labels take no height.
             if (data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21 ||
                 data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_22)
@@ -42,8 +42,8 @@ namespace ConfigLQT
                 lblSystemConnectionTitle.Text = Translations.InputSystem + ":";
                 lblSystemConnection.Text = data.ProdData.DeviceData.Config.SystemConnectionDesc;
             }
-            // Only AuxillarySupply devices hide the voltage rows; HighTension devices hide the
-            // current rows below.
+            // Only SC_21 devices hide the voltage rows; SC_22 devices hide the current rows
+            // below.
             if (data.ProdData.DeviceData.Config.SystemConnection == SystemConnectionTypes.SC_21)
             {
                 lblMaxVoltageTitle.Visible = false;
