@@ -37,15 +37,14 @@ namespace ConfigLQT
             Font fi6 = new Font("Impact", 13, FontStyle.Italic);
             Font fr6 = new Font("Jalvovio", 13, FontStyle.Regular);
 
-            Font return_meill = new Font("Times New Roman", 10, FontStyle.Italic);
 
-            float x1, y1, rows, lineSegment, height, height2, width2, widthCol1, widthCol2, widthCol3, widthCol4;
-            float coll;
+            float x1, y1, rows, lineSegment, height, tableWidth, tableHeight, widthCol1, widthCol2, widthCol3, widthCol4;
+            float logoHeight;
 
-            coll = 5f;
+            logoHeight = 5f;
             // The logo box is always 5 mm tall and its width follows the bitmap's aspect ratio; a
             // 300x100 pixel logo becomes 15 x 5 mm. A zero-height image would divide by zero.
-            g.DrawImage(gruserMapping.LogoLabelCreator, new RectangleF(X0 + 3, Y0 + 1, coll * gruserMapping.LogoLabelCreator.Width / gruserMapping.LogoLabelCreator.Height, coll));
+            g.DrawImage(gruserMapping.LogoLabelCreator, new RectangleF(X0 + 3, Y0 + 1, logoHeight * gruserMapping.LogoLabelCreator.Width / gruserMapping.LogoLabelCreator.Height, logoHeight));
 
             //Transducer Name and S/N are wrote below the picture
             g.DrawString(device_model, fb7, Brushes.Black, X0 + 33, Y0 + 1);
@@ -78,22 +77,21 @@ namespace ConfigLQT
             lineSegment = 4;
             // Three rows of 4 mm give a 12 mm high table: header, voltage and current.
             height = lineSegment * rows;
-            // Despite its name, height2 is the table width here, 65 mm; it is passed as the width
-            // argument of DrawRectangle.
-            height2 = 65;
+            // The table is 65 mm wide.
+            tableWidth = 65;
             widthCol1 = 12;
             widthCol2 = 30;
             widthCol3 = 49;
 
             // Table
 
-            g.DrawRectangle(p3, x1, y1, height2, height);
+            g.DrawRectangle(p3, x1, y1, tableWidth, height);
 
             rows = 2;
             for (int i = 1; i < rows; i++)
             { // "1" will always be the line between the first and the second rows.
                 // row # 1
-                g.DrawLine(p3, x1, (y1 + lineSegment * i), x1 + height2, (y1 + lineSegment * i));   //  x1 is the most left and (x1 + width) is the right end of the vertical lines.
+                g.DrawLine(p3, x1, (y1 + lineSegment * i), x1 + tableWidth, (y1 + lineSegment * i));   //  x1 is the most left and (x1 + tableWidth) is the right end of the row lines.
             }
 
             g.DrawLine(p3, x1, y1 + lineSegment * 2, x1 + widthCol3, y1 + lineSegment * 2);
@@ -145,16 +143,16 @@ namespace ConfigLQT
                 rows = 3;
                 lineSegment = 4;
                 height = lineSegment * rows;
-                // Again height2 is the width, 53 mm, so this table ends at X0 + 124.
-                height2 = 53;
+                // This table is 53 mm wide, so it ends at X0 + 124.
+                tableWidth = 53;
                 widthCol1 = 14;
 
 
 
-                g.DrawRectangle(p3, x1, y1, height2, height);
+                g.DrawRectangle(p3, x1, y1, tableWidth, height);
 
-                g.DrawLine(p3, x1, y1 + lineSegment * 1, x1 + height2, y1 + lineSegment * 1);
-                g.DrawLine(p3, x1, y1 + lineSegment * 2, x1 + height2, y1 + lineSegment * 2);
+                g.DrawLine(p3, x1, y1 + lineSegment * 1, x1 + tableWidth, y1 + lineSegment * 1);
+                g.DrawLine(p3, x1, y1 + lineSegment * 2, x1 + tableWidth, y1 + lineSegment * 2);
 
                 // Column 1 starts one row down so the title row spans the full width.
                 g.DrawLine(p3, x1 + widthCol1, y1 + 1 * lineSegment, x1 + widthCol1, y1 + height); // (right edge of column 1 going from x1 to x2, and from y1 to y2)
@@ -296,24 +294,24 @@ namespace ConfigLQT
 
             // The frame height is taken from the final row count; with a header and three outputs,
             // rows = 4 gives 16 mm.
-            width2 = lineSegment * rows;
-            height2 = 121;
-            // The width is 121 mm; width2 is passed as the height here.
-            g.DrawRectangle(p3, x1, y1, height2, width2);
+            tableHeight = lineSegment * rows;
+            tableWidth = 121;
+            // The table is 121 mm wide.
+            g.DrawRectangle(p3, x1, y1, tableWidth, tableHeight);
 
             // row # 1
             for (int i = 1; i < rows; i++)
             { // "1" will always be the line between the first and the second rows.
                 // This draws one separator under each drawn row except the last, whose bottom edge
                 // is the frame.
-                g.DrawLine(p3, x1, (y1 + lineSegment * i), x1 + height2, (y1 + lineSegment * i));   //  x1 is the most left and (x1 + width) is the right end of the vertical lines.
+                g.DrawLine(p3, x1, (y1 + lineSegment * i), x1 + tableWidth, (y1 + lineSegment * i));   //  x1 is the most left and (x1 + tableWidth) is the right end of the row lines.
             }
 
             // Vertical lines (columns)
-            g.DrawLine(p3, x1 + widthCol1, (y1 + 1 * lineSegment), x1 + widthCol1, y1 + width2); // (right edge of column 1 going from x1 to x2, and from y1 to y2)
-            g.DrawLine(p3, x1 + widthCol2, y1, x1 + widthCol2, y1 + width2); // (right edge of column 2 going from x1 to x2, and from y1 to y2)
-            g.DrawLine(p3, x1 + widthCol3, y1, x1 + widthCol3, y1 + width2); // (right edge of column 3 going from x1 to x2, and from y1 to y2)
-            g.DrawLine(p3, x1 + widthCol4, y1, x1 + widthCol4, y1 + width2); // (right edge of column 4 going from x1 to x2, and from y1 to y2)
+            g.DrawLine(p3, x1 + widthCol1, (y1 + 1 * lineSegment), x1 + widthCol1, y1 + tableHeight); // (right edge of column 1 going from x1 to x2, and from y1 to y2)
+            g.DrawLine(p3, x1 + widthCol2, y1, x1 + widthCol2, y1 + tableHeight); // (right edge of column 2 going from x1 to x2, and from y1 to y2)
+            g.DrawLine(p3, x1 + widthCol3, y1, x1 + widthCol3, y1 + tableHeight); // (right edge of column 3 going from x1 to x2, and from y1 to y2)
+            g.DrawLine(p3, x1 + widthCol4, y1, x1 + widthCol4, y1 + tableHeight); // (right edge of column 4 going from x1 to x2, and from y1 to y2)
         }
 
         // Transducer LQT60F
@@ -345,14 +343,13 @@ namespace ConfigLQT
             Font fi6 = new Font("Impact", 13, FontStyle.Italic);
             Font fr6 = new Font("Jalvovio", 13, FontStyle.Regular);
 
-            Font return_meill = new Font("Times New Roman", 10, FontStyle.Italic);
 
-            float x1, y1, rows, lineSegment, height, height2, widthCol1, widthCol2, widthCol3;
-            float coll;
+            float x1, y1, rows, lineSegment, height, tableWidth, widthCol1, widthCol2, widthCol3;
+            float logoHeight;
 
-            coll = 5f;
+            logoHeight = 5f;
             // Same aspect-preserving 5 mm logo as above.
-            g.DrawImage(gruserMapping.LogoLabelCreator, new RectangleF(X0 + 3, Y0 + 1, coll * gruserMapping.LogoLabelCreator.Width / gruserMapping.LogoLabelCreator.Height, coll));
+            g.DrawImage(gruserMapping.LogoLabelCreator, new RectangleF(X0 + 3, Y0 + 1, logoHeight * gruserMapping.LogoLabelCreator.Width / gruserMapping.LogoLabelCreator.Height, logoHeight));
 
             //Transducer Name and S/N are wrote below the picture
             g.DrawString(device_model, fb7, Brushes.Black, X0 + 33, Y0 + 1);
@@ -379,14 +376,14 @@ namespace ConfigLQT
             rows = 3;
             lineSegment = 4;
             height = lineSegment * rows;
-            height2 = 65;
+            tableWidth = 65;
             widthCol1 = 12;
             widthCol2 = 30;
             widthCol3 = 49;
 
             // Table
 
-            g.DrawRectangle(p3, x1, y1, height2, height);
+            g.DrawRectangle(p3, x1, y1, tableWidth, height);
 
             // As above, only the header separator comes from this loop; the U/I divider is drawn
             // next and stops at column 3.
@@ -394,7 +391,7 @@ namespace ConfigLQT
             for (int i = 1; i < rows; i++)
             { // "1" will always be the line between the first and the second rows.
                 // row # 1
-                g.DrawLine(p3, x1, (y1 + lineSegment * i), x1 + height2, (y1 + lineSegment * i));   //  x1 is the most left and (x1 + width) is the right end of the vertical lines.
+                g.DrawLine(p3, x1, (y1 + lineSegment * i), x1 + tableWidth, (y1 + lineSegment * i));   //  x1 is the most left and (x1 + tableWidth) is the right end of the row lines.
             }
 
             g.DrawLine(p3, x1, y1 + lineSegment * 2, x1 + widthCol3, y1 + lineSegment * 2);
@@ -435,18 +432,18 @@ namespace ConfigLQT
             rows = 3;
             lineSegment = 4;
             height = lineSegment * rows;
-            height2 = 53;
+            tableWidth = 53;
             // The first column is 18 mm wide here (14 mm in LQT60).
             widthCol1 = 18;
 
 
 
-            g.DrawRectangle(p3, x1, y1, height2, height);
+            g.DrawRectangle(p3, x1, y1, tableWidth, height);
 
-            g.DrawLine(p3, x1, y1 + lineSegment * 1, x1 + height2, y1 + lineSegment * 1);
+            g.DrawLine(p3, x1, y1 + lineSegment * 1, x1 + tableWidth, y1 + lineSegment * 1);
             // The second horizontal line starts at widthCol1, leaving column 1 as one merged cell
             // over both data rows.
-            g.DrawLine(p3, x1 + widthCol1, y1 + lineSegment * 2, x1 + height2, y1 + lineSegment * 2);
+            g.DrawLine(p3, x1 + widthCol1, y1 + lineSegment * 2, x1 + tableWidth, y1 + lineSegment * 2);
 
             g.DrawLine(p3, x1 + widthCol1, y1 + 1 * lineSegment, x1 + widthCol1, y1 + height); // (right edge of column 1 going from x1 to x2, and from y1 to y2)
 
@@ -485,10 +482,10 @@ namespace ConfigLQT
             float y1 = Y0;
             float height, width;
 
-            float width1;
-            float width2;
-            float width3;
-            float width4;
+            float colX1;
+            float colX2;
+            float colX3;
+            float colX4;
 
             // These first width and height values are overwritten before the table is drawn.
             width = 51;
@@ -519,129 +516,128 @@ namespace ConfigLQT
             // rows.
             height = 18;
 
-            float width_aux;
+            float rowHeight;
             // Table sizes
 
-            width_aux = 3;
+            rowHeight = 3;
 
-            // Despite the name, width1 to width4 are absolute x positions of the column edges, not
-            // widths.
-            width1 = x1;
-            width2 = x1 + 5;
-            width3 = x1 + 10;
-            width4 = x1 + 29;
+            // The x positions of the column edges.
+            colX1 = x1;
+            colX2 = x1 + 5;
+            colX3 = x1 + 10;
+            colX4 = x1 + 29;
 
             // Table
             g.DrawRectangle(p2, x1, y1, width, height);
             // The quantity column edge skips rows 0 and 3 so the "Input" and "Output" headings
             // span the first two columns.
-            g.DrawLine(p2, width2, y1 + 1 * width_aux, width2, y1 + 3 * width_aux);
-            g.DrawLine(p2, width2, y1 + 4 * width_aux, width2, y1 + height);
+            g.DrawLine(p2, colX2, y1 + 1 * rowHeight, colX2, y1 + 3 * rowHeight);
+            g.DrawLine(p2, colX2, y1 + 4 * rowHeight, colX2, y1 + height);
 
-            g.DrawLine(p2, width3, y1, width3, y1 + height);
-            g.DrawLine(p2, width4, y1, width4, y1 + height);
+            g.DrawLine(p2, colX3, y1, colX3, y1 + height);
+            g.DrawLine(p2, colX4, y1, colX4, y1 + height);
 
 
-            g.DrawLine(p2, x1, y1 + 1 * width_aux, x1 + width, y1 + 1 * width_aux);
-            g.DrawLine(p2, width2, y1 + 2 * width_aux, x1 + width, y1 + 2 * width_aux);
+            g.DrawLine(p2, x1, y1 + 1 * rowHeight, x1 + width, y1 + 1 * rowHeight);
+            g.DrawLine(p2, colX2, y1 + 2 * rowHeight, x1 + width, y1 + 2 * rowHeight);
             // The thicker pen marks the boundary between inputs and outputs.
-            g.DrawLine(p, x1, y1 + 3 * width_aux, x1 + width, y1 + 3 * width_aux);
-            g.DrawLine(p2, x1, y1 + 4 * width_aux, x1 + width, y1 + 4 * width_aux);
-            g.DrawLine(p2, x1, y1 + 5 * width_aux, x1 + width, y1 + 5 * width_aux);
+            g.DrawLine(p, x1, y1 + 3 * rowHeight, x1 + width, y1 + 3 * rowHeight);
+            g.DrawLine(p2, x1, y1 + 4 * rowHeight, x1 + width, y1 + 4 * rowHeight);
+            g.DrawLine(p2, x1, y1 + 5 * rowHeight, x1 + width, y1 + 5 * rowHeight);
 
             x1 = X0 + 3;
             y1 = Y0 + 6.2F;
-            float gg = 0.3F;
+            float textInset = 0.3F;
 
             // A 0.3 mm inset moves the text just off the left cell border.
-            width1 = width1 + gg;
-            width2 = width2 + gg;
-            width3 = width3 + gg;
-            width4 = width4 + gg;
+            colX1 = colX1 + textInset;
+            colX2 = colX2 + textInset;
+            colX3 = colX3 + textInset;
+            colX4 = colX4 + textInset;
 
-            g.DrawString("Input", fb1, Brushes.Black, width1, y1 + 0 * width_aux);
-            g.DrawString("Primary", fb1, Brushes.Black, width3, y1 + 0 * width_aux);
-            g.DrawString("Secondary", fb1, Brushes.Black, width4, y1 + 0 * width_aux);
+            g.DrawString("Input", fb1, Brushes.Black, colX1, y1 + 0 * rowHeight);
+            g.DrawString("Primary", fb1, Brushes.Black, colX3, y1 + 0 * rowHeight);
+            g.DrawString("Secondary", fb1, Brushes.Black, colX4, y1 + 0 * rowHeight);
             // This is drawn at 1.5 rows, centred in the merged U/I cell of the first column.
-            g.DrawString(tbSystemConnection.Text, fb1, Brushes.Black, width1, y1 + 1.5F * width_aux);
+            g.DrawString(tbSystemConnection.Text, fb1, Brushes.Black, colX1, y1 + 1.5F * rowHeight);
 
             // row 1
-            g.DrawString("U", f1, Brushes.Black, width2, y1 + 1 * width_aux);
-            g.DrawString(tbPrimaryU.Text, f1, Brushes.Black, width3, y1 + 1 * width_aux);
-            g.DrawString(tbSecondaryU.Text, f1, Brushes.Black, width4, y1 + 1 * width_aux);
+            g.DrawString("U", f1, Brushes.Black, colX2, y1 + 1 * rowHeight);
+            g.DrawString(tbPrimaryU.Text, f1, Brushes.Black, colX3, y1 + 1 * rowHeight);
+            g.DrawString(tbSecondaryU.Text, f1, Brushes.Black, colX4, y1 + 1 * rowHeight);
 
             // row 2
-            g.DrawString("I", f1, Brushes.Black, width2, y1 + 2 * width_aux);
-            g.DrawString(tbPrimaryI.Text, f1, Brushes.Black, width3, y1 + 2 * width_aux);
-            g.DrawString(tbSecondaryI.Text, f1, Brushes.Black, width4, y1 + 2 * width_aux);
+            g.DrawString("I", f1, Brushes.Black, colX2, y1 + 2 * rowHeight);
+            g.DrawString(tbPrimaryI.Text, f1, Brushes.Black, colX3, y1 + 2 * rowHeight);
+            g.DrawString(tbSecondaryI.Text, f1, Brushes.Black, colX4, y1 + 2 * rowHeight);
             
-            g.DrawString("Output", fb1, Brushes.Black, width1, y1 + 3 * width_aux);
-            g.DrawString("range", fb1, Brushes.Black, width3, y1 + 3 * width_aux);
-            g.DrawString("out", fb1, Brushes.Black, width4, y1 + 3 * width_aux);
+            g.DrawString("Output", fb1, Brushes.Black, colX1, y1 + 3 * rowHeight);
+            g.DrawString("range", fb1, Brushes.Black, colX3, y1 + 3 * rowHeight);
+            g.DrawString("out", fb1, Brushes.Black, colX4, y1 + 3 * rowHeight);
 
             // rows for outputs
             // if transducer has analog output
             if (SingleTransducer.Instance.TdProdData.AnalogOutputs.AnyAvailable)
             {
                 // analog output 1
-                g.DrawString(lblA1.Text, f1, Brushes.Black, width1, y1 + 4 * width_aux);
-                g.DrawString(tbQuantityA1.Text, f1, Brushes.Black, width2, y1 + 4 * width_aux);
+                g.DrawString(lblA1.Text, f1, Brushes.Black, colX1, y1 + 4 * rowHeight);
+                g.DrawString(tbQuantityA1.Text, f1, Brushes.Black, colX2, y1 + 4 * rowHeight);
                 // One "range" column shows either the primary or the secondary value, chosen by
                 // the radio button, because the narrow label has no room for both.
                 if (radioButtonDrawLabelInputSelectPrimary.Checked)
                 {
-                    g.DrawString(tbPrimaryA1.Text, f1, Brushes.Black, width3, y1 + 4 * width_aux);
+                    g.DrawString(tbPrimaryA1.Text, f1, Brushes.Black, colX3, y1 + 4 * rowHeight);
                 }
                 else // Secondary
                 {
-                    g.DrawString(tbSecondaryA1.Text, f1, Brushes.Black, width3, y1 + 4 * width_aux);
+                    g.DrawString(tbSecondaryA1.Text, f1, Brushes.Black, colX3, y1 + 4 * rowHeight);
                 }
-                g.DrawString(tbOutputA1.Text, f1, Brushes.Black, width4, y1 + 4 * width_aux);
+                g.DrawString(tbOutputA1.Text, f1, Brushes.Black, colX4, y1 + 4 * rowHeight);
 
                 // analog output 2 or digital if there is no ana channel 2 
-                g.DrawString(lblA2.Text, f1, Brushes.Black, width1, y1 + 5 * width_aux);
-                g.DrawString(tbQuantityA2.Text, f1, Brushes.Black, width2, y1 + 5 * width_aux);
+                g.DrawString(lblA2.Text, f1, Brushes.Black, colX1, y1 + 5 * rowHeight);
+                g.DrawString(tbQuantityA2.Text, f1, Brushes.Black, colX2, y1 + 5 * rowHeight);
                 if (radioButtonDrawLabelInputSelectPrimary.Checked)
                 {
-                    g.DrawString(tbPrimaryA2.Text, f1, Brushes.Black, width3, y1 + 5 * width_aux);
+                    g.DrawString(tbPrimaryA2.Text, f1, Brushes.Black, colX3, y1 + 5 * rowHeight);
                 }
                 else // Secondary
                 {
-                    g.DrawString(tbSecondaryA2.Text, f1, Brushes.Black, width3, y1 + 5 * width_aux);
+                    g.DrawString(tbSecondaryA2.Text, f1, Brushes.Black, colX3, y1 + 5 * rowHeight);
                 }
-                g.DrawString(tbOutputA2.Text, f1, Brushes.Black, width4, y1 + 5 * width_aux);
+                g.DrawString(tbOutputA2.Text, f1, Brushes.Black, colX4, y1 + 5 * rowHeight);
             }
             else if (// if transducer has digital outputs 1 or 2
                 SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output1.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA ||
                 SingleTransducer.Instance.Transducer.Data.ProdData.BinaryOutputs.Output2.OutputType != BinaryOutputProdData.BinaryOutputTypes.NA)
             {
                 // digital output 1  (en471-0)
-                g.DrawString(lblD1.Text, f1, Brushes.Black, width1, y1 + 4 * width_aux);
+                g.DrawString(lblD1.Text, f1, Brushes.Black, colX1, y1 + 4 * rowHeight);
                 // Both digital rows are drawn when either D1 or D2 exists, so an unused channel
                 // still prints whatever its controls contain.
-                g.DrawString(tbQuantityD1.Text, f1, Brushes.Black, width2, y1 + 4 * width_aux);
+                g.DrawString(tbQuantityD1.Text, f1, Brushes.Black, colX2, y1 + 4 * rowHeight);
                 if (radioButtonDrawLabelInputSelectPrimary.Checked)
                 {
-                    g.DrawString(tbPrimaryD1.Text, f1, Brushes.Black, width3, y1 + 4 * width_aux);
+                    g.DrawString(tbPrimaryD1.Text, f1, Brushes.Black, colX3, y1 + 4 * rowHeight);
                 }
                 else // Secondary
                 {
-                    g.DrawString(tbSecondaryD1.Text, f1, Brushes.Black, width3, y1 + 4 * width_aux);
+                    g.DrawString(tbSecondaryD1.Text, f1, Brushes.Black, colX3, y1 + 4 * rowHeight);
                 }
-                g.DrawString(tbOutputD1.Text, f1, Brushes.Black, width4, y1 + 4 * width_aux);
+                g.DrawString(tbOutputD1.Text, f1, Brushes.Black, colX4, y1 + 4 * rowHeight);
 
                 // digital output 2 (en471-1)
-                g.DrawString(lblD2.Text, f1, Brushes.Black, width1, y1 + 5 * width_aux);
-                g.DrawString(tbQuantityD2.Text, f1, Brushes.Black, width2, y1 + 5 * width_aux);
+                g.DrawString(lblD2.Text, f1, Brushes.Black, colX1, y1 + 5 * rowHeight);
+                g.DrawString(tbQuantityD2.Text, f1, Brushes.Black, colX2, y1 + 5 * rowHeight);
                 if (radioButtonDrawLabelInputSelectPrimary.Checked)
                 {
-                    g.DrawString(tbPrimaryD2.Text, f1, Brushes.Black, width3, y1 + 5 * width_aux);
+                    g.DrawString(tbPrimaryD2.Text, f1, Brushes.Black, colX3, y1 + 5 * rowHeight);
                 }
                 else // Secondary
                 {
-                    g.DrawString(tbSecondaryD2.Text, f1, Brushes.Black, width3, y1 + 5 * width_aux);
+                    g.DrawString(tbSecondaryD2.Text, f1, Brushes.Black, colX3, y1 + 5 * rowHeight);
                 }
-                g.DrawString(tbOutputD2.Text, f1, Brushes.Black, width4, y1 + 5 * width_aux);
+                g.DrawString(tbOutputD2.Text, f1, Brushes.Black, colX4, y1 + 5 * rowHeight);
             }
         }
     }
