@@ -11,7 +11,7 @@ namespace ConfigLQT
 		/// <summary>
 		/// Enclosure types not listed here keep the sizes already in the boxes.
 		/// </summary>
-		private void InitLableSize()
+		private void InitLabelSize()
 		{
 			switch (SingleTransducer.Instance.Transducer.Enclosure)
 			{

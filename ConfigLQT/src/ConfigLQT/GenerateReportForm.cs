@@ -32,7 +32,7 @@ namespace ConfigLQT
             // so they must run afterwards.
             InitializeComponent();
 
-            InitLableSize();
+            InitLabelSize();
             // Each Init step reads the passed data for values but also the SingleTransducer
             // instance for availability checks, so both are expected to describe the same device.
             InitFromTransducer_Input(transducerdata, userMapping);

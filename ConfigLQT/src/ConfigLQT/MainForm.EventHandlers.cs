@@ -40,7 +40,7 @@ namespace ConfigLQT
             bool bUpdateAllExtra = false;
             // This starts as true, so the first pass always relinks the transducer data even when
             // nothing has changed yet.
-            bool bUpdateDecimalPoints = true;
+            bool bRelinkTransducer = true;
             DateTime dtm = DateTime.Now;
             DateTime dtm1 = DateTime.Now;
             // The previous values are captured before the loop so that only real changes start the
@@ -92,7 +92,7 @@ namespace ConfigLQT
                         prevSysConnectionType = SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection;
                         updateDataQuantitiesControls();
                         bUpdateAnalogOutput = true;
-                        bUpdateDecimalPoints = true;
+                        bRelinkTransducer = true;
                         bUpdateAllExtra = true;
                     }
 
@@ -101,7 +101,7 @@ namespace ConfigLQT
                     {
                         prevDataMode = SingleTransducer.Instance.TdUserData.DeviceData.DataMode;
                         bUpdateAnalogOutput = true;
-                        bUpdateDecimalPoints = true;
+                        bRelinkTransducer = true;
                         bUpdateAllExtra = true;
                     }
 
@@ -113,13 +113,13 @@ namespace ConfigLQT
                         bUpdateBinaryOutput = true;
                         bUpdateModbusOutput = true;
                         bUpdateAllExtra = true;
-                        bUpdateDecimalPoints = true;
+                        bRelinkTransducer = true;
                     }
 
                     // check for changes that cause updates straight away
-                    if (bUpdateDecimalPoints)
+                    if (bRelinkTransducer)
                     {
-                        bUpdateDecimalPoints = false;
+                        bRelinkTransducer = false;
                         linkTransducer(SingleTransducer.Instance.TdData);
                     }
                     if (bUpdateAnalogOutput)
@@ -233,8 +233,7 @@ namespace ConfigLQT
             WriteDeviceUserData();
             if (offlineConfigMode)
             {
-                bool saveAs=true;
-                saveUserSettingsToFile(saveAs);
+                saveUserSettingsToFile(saveAs: true);
             }
         }
 
@@ -426,8 +425,7 @@ namespace ConfigLQT
 
         private void mnuSaveAs_Click(object sender, EventArgs e)
         {
-            Boolean saveAs = true;
-            saveUserSettingsToFile(saveAs);
+            saveUserSettingsToFile(saveAs: true);
         }
 
         private void mnuFirmwareUpgrade_Click(object sender, EventArgs e)
@@ -661,7 +659,7 @@ namespace ConfigLQT
             {
                 bFirstTimeInAnalogtab = false;
                 if(!offlineConfigMode)
-                    SingleTransducer.Instance.Transducer.SendMsg(((DefaultIds)Lqt60.Ids).ANALOG_OUTPUT_USER_SETTINGS_LOAD);
+                    SingleTransducer.Instance.Transducer.SendMsg(Lqt60.Ids.ANALOG_OUTPUT_USER_SETTINGS_LOAD);
                 System.Threading.Thread.Sleep(500);
                 refreshAllData();
                 ClearBtnApplyColorManager();

@@ -68,15 +68,15 @@ namespace ConfigLQT
 			public Form refMainForm;
 
 			/// <summary>
-			/// tempForm is expected to be the owning MainForm, because UpdateControlValue casts it
+			/// mainForm is expected to be the owning MainForm, because UpdateControlValue casts it
 			/// back to that type.
 			/// </summary>
-			public MeasuredDataControl(Control control, MeasuredData data, Form tempForm)
+			public MeasuredDataControl(Control control, MeasuredData data, Form mainForm)
 			{
 				Control = control;
 				Data = data;
 				tool_tip_helper = new ToolTipHelper();
-				refMainForm = tempForm;
+				refMainForm = mainForm;
 			}
 
 			public MeasuredDataIds DataId { get { return Data.DataId;} }
@@ -94,18 +94,18 @@ namespace ConfigLQT
 			{
 				// refMainForm must be a MainForm or null. Any other Form type makes this cast
 				// throw, while null skips the line-to-line visibility update.
-				var temp = (MainForm)refMainForm;
+				var mainForm = (MainForm)refMainForm;
 
-				if (temp != null)
+				if (mainForm != null)
 				{
 					// Line-to-line values are hidden for SC_01, SC_21 and SC_22 and
 					// shown for every other connection.
 					if (SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.SC_01
 					    || SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.SC_21
 					    || SingleTransducer.Instance.TdUserData.DeviceData.SystemConnection == SystemConnectionTypes.SC_22)
-						temp.SetLLVisibleStatus(false);
+						mainForm.SetLLVisibleStatus(false);
 					else
-						temp.SetLLVisibleStatus(true);
+						mainForm.SetLLVisibleStatus(true);
 				}
 
 				Control.SetText(Data.ValueAndUnit);
@@ -167,8 +167,8 @@ namespace ConfigLQT
 					tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooLow);
 
 					// The frequency info is shown only when the reference form is present.
-					if (temp != null)
-						temp.SetFInfoVisibleStatus(true);
+					if (mainForm != null)
+						mainForm.SetFInfoVisibleStatus(true);
 				}
 				else if (Data.DataId == MeasuredDataIds.F
 				         && (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.FREQUENCY_HIGH))
@@ -198,16 +198,16 @@ namespace ConfigLQT
 				{
 					Control.SetBackColor(SystemColors.GradientActiveCaption);
 					tool_tip_helper.SetToolTip(Control, "");
-					if (Data.DataId == MeasuredDataIds.F && temp != null)
-						temp.SetFInfoVisibleStatus(false);
+					if (Data.DataId == MeasuredDataIds.F && mainForm != null)
+						mainForm.SetFInfoVisibleStatus(false);
 				}
 				else if (SingleTransducer.Instance.TdData.MeasuredData.Data_Status_General == MeasuredDataStatus.FREQUENCY_VERY_LOW)
 				{
 					if (Data.DataId == MeasuredDataIds.F)
 					{
 						Control.SetBackColor(Color.LightGray);
-						if (temp != null)
-							temp.SetFInfoVisibleStatus(true);
+						if (mainForm != null)
+							mainForm.SetFInfoVisibleStatus(true);
 						tool_tip_helper.SetToolTip(Control, Translations.ErrToolTip_FTooLow);
 					}
 					else

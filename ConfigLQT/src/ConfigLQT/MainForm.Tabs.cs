@@ -224,7 +224,7 @@ namespace ConfigLQT
                 
                 // Binding is queued on the UI thread. SetUiBound(true) is set only after all six
                 // outputs are bound, and LT10 uses its own first-output binding.
-                MethodInvoker mi1 = () =>
+                MethodInvoker bindAnalogOutputs = () =>
                 {
 
                     BindAnalogOutputControls_AO1_LT10();
@@ -235,7 +235,7 @@ namespace ConfigLQT
                     BindAnalogOutputControls_AO6();
                     AnalogOutputs.Instance.SetUiBound(true);
                 };
-                this.BeginInvoke(mi1);
+                this.BeginInvoke(bindAnalogOutputs);
 
                 // LT10 devices cannot change the system connection, so this overrides the
                 // visibility set above.
@@ -279,7 +279,7 @@ namespace ConfigLQT
             else
             {
                 
-                MethodInvoker mi2 = () =>
+                MethodInvoker bindAnalogOutputs = () =>
                 {
                     BindAnalogOutputControls_AO1();
                     BindAnalogOutputControls_AO2();
@@ -289,7 +289,7 @@ namespace ConfigLQT
                     BindAnalogOutputControls_AO6();
                     AnalogOutputs.Instance.SetUiBound(true);
                 };
-                this.BeginInvoke(mi2);
+                this.BeginInvoke(bindAnalogOutputs);
 
                 tabs.AddTab(tabMeasuredQuantities, false);
                 // The first of the six outputs whose polarity is not unused adds the tab. The

@@ -122,7 +122,7 @@ namespace ConfigLQT
             this.cbVirtualTransducers.Items.Clear();
             this.cbVirtualTransducers.Items.Add(LanguageControl.Translations.SelectType);
 
-            foreach (string vtName in this.userMapping.GetVitualTransducers())
+            foreach (string vtName in this.userMapping.GetVirtualTransducers())
             {
                 this.cbVirtualTransducers.Items.Add(vtName);
             }

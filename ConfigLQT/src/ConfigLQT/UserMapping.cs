@@ -66,7 +66,7 @@ namespace ConfigLQT
         }
 
         /// <summary> Display names of the virtual transducers the current user is offered. </summary>
-        public List<string> GetVitualTransducers()
+        public List<string> GetVirtualTransducers()
         {
             return offeredKeys().Select(displayName).ToList();
         }
