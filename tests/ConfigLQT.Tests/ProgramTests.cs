@@ -27,6 +27,10 @@ namespace ConfigLQT.Tests
         public void Dispose()
         {
             SingleTransducer.Instance.OnTransducerChanged = null;
+            // The output views are singletons: they forget this window's handler with it.
+            AnalogOutputs.Instance.outputs.ForEach(o => o.TextInputEventHandler = null);
+            BinaryOutputs.Instance.outputs.ForEach(o => o.TextInputEventHandler = null);
+            ModbusOutput.Instance.TextInputEventHandler = null;
             Form.Dispose();
         }
     }
@@ -84,6 +88,39 @@ namespace ConfigLQT.Tests
                 Application.DoEvents();
                 Assert.True(window.Field<Button>("btnApply").Enabled);
                 Assert.Equal(Color.Yellow, window.Field<Button>("btnApply").BackColor);
+            }
+        }
+
+        [Fact]
+        public void AnInputThatRepeatsAnotherTurnsApplyRed()
+        {
+            using (var window = new MainWindow())
+            {
+                window.Form.Show();
+                window.Call("setOfflineConfigMode");
+                window.Field<ComboBox>("cbVirtualTransducers").SelectedItem = "LQT60-1136-A20";
+                // The update thread's next pass adds the tabs and fills the output views.
+                Assert.True(StandIn.Until(() => !window.Field<bool>("updateAll"), 10));
+                window.Field<TabControl>("tabs").SelectedTab = window.Field<TabPage>("tabAnalogOutputs");
+                var first = window.Field<TextBox>("txtAO2_InpSec1");
+                var second = window.Field<TextBox>("txtAO2_InpSec2");
+                var apply = window.Field<Button>("btnApply");
+                window.Field<RadioButton>("rbAO2_On").Checked = true;
+                window.Field<NumericUpDown>("updAO2_Rows").Value = 3;
+                window.Field<NumericUpDown>("updAO2_Rows").Value = 2;
+                Assert.True(StandIn.Until(() => second.Visible, 10));
+                // Typing starts once the update thread has taken in these changes.
+                window.Form.UpdateUi();
+                Assert.True(StandIn.Until(() => !window.Field<bool>("updateAll"), 10));
+                second.Text = "0.5";
+                for (int i = 0; i < 3; i++)
+                    Application.DoEvents();
+                first.Text = "0.5";
+                // The colour the edit itself gives, before any later refresh.
+                for (int i = 0; i < 3; i++)
+                    Application.DoEvents();
+                Assert.False(apply.Enabled);
+                Assert.Equal(Color.Red, apply.BackColor);
             }
         }
 

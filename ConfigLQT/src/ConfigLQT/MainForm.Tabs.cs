@@ -70,6 +70,17 @@ namespace ConfigLQT
                         TextInputOutOfRange.Remove(sender);
                         changingInputMode = true;
                     }
+                    else if (e.state == TextInputControlEditState.IS_DUPLICATE)
+                    {
+                        changingInputMode = true;
+                    }
+
+                    // The duplicate check runs after cancel, changed or a duplicate input, before
+                    // the button is coloured, so the colour below uses the flag it sets.
+                    if (changingInputMode)
+                    {
+                        AnalogOutputs.Instance.hasDuplicateInputsAnalog();
+                    }
 
                     // Red takes priority over yellow. Any out-of-range input or duplicate analog
                     // input disables Apply, even when other edits are pending. Yellow means at
@@ -92,15 +103,6 @@ namespace ConfigLQT
                         btnApply.FlatStyle = FlatStyle.System;
                         // Restores the default look by borrowing the colour of the Read button.
                         btnApply.BackColor = btnRead.BackColor;
-                    }
-
-
-                    // The duplicate check runs only after cancel or changed, and only after the
-                    // button has been coloured. So this pass colours the button using the
-                    // duplicate flag as it stood before.
-                    if (changingInputMode)
-                    {
-                        AnalogOutputs.Instance.hasDuplicateInputsAnalog();
                     }
                 }
 
