@@ -1201,12 +1201,12 @@ namespace Jalvovio.Libraries.LqtTransducer
                         {
                             prevSystemConnection = SystemConnection;
 
-                            // When called from a worker thread, the rebuild is posted to the UI
-                            // thread and runs after this method returns, so later steps may still
-                            // see the old list.
+                            // When called from a worker thread, the rebuild runs on the UI thread
+                            // and is waited for, so addAllEvents below reattaches the handler
+                            // after it.
                             if (cbTargetValues.InvokeRequired)
                             {
-                                cbTargetValues.BeginInvoke((MethodInvoker)(() =>
+                                cbTargetValues.Invoke((MethodInvoker)(() =>
                                     {
                                         // Detached before Items.Clear, so clearing and reselecting
                                         // do not reset the points through the selection handler.
