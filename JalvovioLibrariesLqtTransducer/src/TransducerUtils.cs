@@ -27,15 +27,15 @@ namespace Jalvovio.Libraries.LqtTransducer {
             #endregion
 
             // With no device found, null is returned after the warning; with several, the user's
-            // selection from the dialog is returned.
+            // selection from the dialog is returned, or null when it is closed without Apply.
             if(foundTransducers.Count==0)
                 MessageBox.Show(new Form{TopMost=true}, "Could not find any connected transducers! Please make sure it is connected and powered.", "OBS!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else if(foundTransducers.Count == 1)
                 transducer = foundTransducers.First();
             else {
                 TransducerList transducerList = new TransducerList(foundTransducers.ToArray());
-                transducerList.ShowDialog();
-                transducer = transducerList.SelectedTransducer;
+                if(transducerList.ShowDialog() == DialogResult.OK)
+                    transducer = transducerList.SelectedTransducer;
             }
             return transducer;
         }

@@ -157,6 +157,37 @@ namespace ConfigLQT.Tests
         }
 
         [Fact]
+        public void ClosingTheChoiceOfSeveralWithoutApplyConnectsNone()
+        {
+            StartDevice("LQT60F");
+            var second = StandIn.Start(Port + "1", "LT10");
+            try
+            {
+                // Ticks the LQT60F in the dialog, then closes it as its window's close box does.
+                var closer = new System.Windows.Forms.Timer { Interval = 200 };
+                closer.Tick += (s, e) =>
+                {
+                    var list = Application.OpenForms.OfType<TransducerList>().FirstOrDefault();
+                    if (list == null || !list.Visible)
+                        return;
+                    closer.Stop();
+                    var grid = (DataGridView)list.Controls.Find("dgvTransducers", true)[0];
+                    grid.Rows.Cast<DataGridViewRow>().First(r => "LQT60F".Equals(r.Cells[1].Value)).Cells[0].Value = true;
+                    list.Close();
+                };
+                closer.Start();
+                Assert.Null(TransducerUtils.ConnectTransducer());
+                closer.Dispose();
+            }
+            finally
+            {
+                second.Kill();
+                second.WaitForExit();
+                File.Delete(Port + "1");
+            }
+        }
+
+        [Fact]
         public void WriteToSilentDeviceEndsInDisconnect()
         {
             // The fifth ack timeout clicks btnConnect on the form given to setMainform; MainForm's disconnects.
