@@ -575,7 +575,7 @@ namespace Jalvovio.Libraries.LqtTransducer
         /// <returns>The crafted packet given the protoccol.</returns>
         public List<IProtocolPacket> CreatePacket(ushort msgId, int timeoutMs = 3000, bool addToList = true, bool isAckRequired = true)
         {
-            return this.createPacket(msgId, new byte[] { }, true, timeoutMs, isAckRequired, addToList);
+            return this.createPacket(msgId, new byte[] { }, isAckRequired, timeoutMs, isAckRequired, addToList);
         }
 
         /// <summary>

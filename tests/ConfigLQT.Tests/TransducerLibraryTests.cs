@@ -162,5 +162,25 @@ namespace ConfigLQT.Tests
             tab.UpdateDataFromUI();
             Assert.Equal(ModbusOutputProtocol.InputMap101, SingleTransducer.Instance.TdUserData.Modbus.Map);
         }
+
+        [Fact]
+        public void APacketThatNeedsNoAckIsDroppedAtItsTimeout()
+        {
+            var lqt60 = new Lqt60_ProtocolManager();
+            lqt60.ClearAll();
+            lqt60.CreatePacket(Lqt60.Ids.FIRMWARE_UPGRADE_ACK, 50, true, false);
+            lqt60.GetPacketToSend().SetIsSent();
+            var lqt60F = new Lqt60FPacketManager1();
+            lqt60F.ClearAll();
+            lqt60F.CreatePacket(Lqt60F.Ids.HANG_SYSTEM, 500, true, false);
+            var hang = (Lqt60FPacketManager1.DataPacket)lqt60F.GetPacketToSend();
+            hang.AckTimeoutMs = 50;
+            hang.SetIsSent();
+            Thread.Sleep(200);
+            lqt60.RunService();
+            lqt60F.RunService();
+            Assert.Equal(0, lqt60.PacketsToSend());
+            Assert.Equal(0, lqt60F.PacketsToSend());
+        }
     }
 }

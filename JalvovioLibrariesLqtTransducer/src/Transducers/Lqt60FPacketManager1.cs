@@ -159,6 +159,12 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
             }
             else if (currentPacket.IsPacketTimeout())
             {
+                // A packet that needs no acknowledgement is dropped once its timeout has passed.
+                if (!currentPacket.RequiresAck)
+                {
+                    packetSendList.RemoveAt(0);
+                    return;
+                }
                 // Marks the packet for resending after a timeout.
                 currentPacket.IsSent = false;
 
@@ -247,7 +253,7 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
         public List<IProtocolPacket> CreatePacket(ushort msgId, int timeoutMs = 1000, bool addToList = true,
             bool isAckRequired = true)
         {
-            return createPacket(msgId, timeoutMs, null, addToList);
+            return createPacket(msgId, timeoutMs, null, addToList, isAckRequired);
         }
 
         public List<IProtocolPacket> CreatePacket(ushort msgId, params byte[] data)
@@ -255,7 +261,7 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
             return createPacket(msgId, data: data);
         }
 
-        private List<IProtocolPacket> createPacket(ushort msgId, int timeoutMs = 1500, byte[] data = null, bool addToList = true)
+        private List<IProtocolPacket> createPacket(ushort msgId, int timeoutMs = 1500, byte[] data = null, bool addToList = true, bool isAckRequired = true)
         {
             data = data ?? new byte[0];
             List<byte> escapedDataList = ProtocolUtils.EscapeData(data.ToList(), STX_Pattern, ETX_Pattern, ESCAPE_Pattern);
@@ -280,7 +286,7 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
                 data = restList.ToArray();
                 if (addToList)
                 {
-                    packetSendList.Add(new DataPacket(msgId, currentId++, i, packetSendData));
+                    packetSendList.Add(new DataPacket(msgId, currentId++, i, packetSendData) { RequiresAck = isAckRequired });
                 }
             }
             // Packets are queued, not returned; the list returned is always empty.
@@ -335,6 +341,7 @@ namespace Jalvovio.Libraries.LqtTransducer.Transducers
             public byte SubId;
             public ushort SendDataLength;
             public bool IsAcked;
+            public bool RequiresAck = true;
             public bool IsSent;
             public DateTime sentTime;
             public int Attempts;
