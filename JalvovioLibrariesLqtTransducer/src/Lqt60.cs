@@ -1068,9 +1068,9 @@ namespace Jalvovio.Libraries.LqtTransducer
                     // Voltage Type Suffix
                     list.Add((Byte)Data.UserData.AcInputs.Voltage.PrimarySuffix);
                     //  Primary Input - Current
-                    list.AddRange(BitConverterUtils.Int32ToBytes((Int32)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Current.PrimaryInput) * 100000)));
+                    list.AddRange(BitConverterUtils.Int32ToBytes((Int32)(UInt32)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Current.PrimaryInput) * 100000)));
                     //  Primary Input - Vollage
-                    list.AddRange(BitConverterUtils.Int32ToBytes((Int32)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Voltage.PrimaryInput) * 100000)));
+                    list.AddRange(BitConverterUtils.Int32ToBytes((Int32)(UInt32)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Voltage.PrimaryInput) * 100000)));
                     //  Secondary Input - Current
                     list.AddRange(BitConverterUtils.Int32ToBytes((Int32)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Current.SecondaryInput) * 100000)));
                     //  Secondary Input - Voltage

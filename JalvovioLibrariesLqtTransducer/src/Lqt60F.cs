@@ -1818,10 +1818,10 @@ namespace Jalvovio.Libraries.LqtTransducer
                     userData.Add((byte)Data.UserData.AcInputs.Current.PrimarySuffix);
                     userData.Add((byte)Data.UserData.AcInputs.Voltage.PrimarySuffix);
 
-                    // A primary current of 1000 is sent as 100000000. Values above about 21474
-                    // overflow the int cast.
-                    userData.AddRange(BitConverterUtils.Int32ToBytes((int)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Current.PrimaryInput) * 100000), true));
-                    userData.AddRange(BitConverterUtils.Int32ToBytes((int)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Voltage.PrimaryInput) * 100000), true));
+                    // A primary current of 1000 is sent as 100000000. Primaries go unsigned, as
+                    // they are read back, so values up to about 42949 fit.
+                    userData.AddRange(BitConverterUtils.Int32ToBytes((int)(uint)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Current.PrimaryInput) * 100000), true));
+                    userData.AddRange(BitConverterUtils.Int32ToBytes((int)(uint)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Voltage.PrimaryInput) * 100000), true));
                     userData.AddRange(BitConverterUtils.Int32ToBytes((int)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Current.SecondaryInput) * 100000), true));
                     userData.AddRange(BitConverterUtils.Int32ToBytes((int)(StringUtils.ParseAndGetDouble(Data.UserData.AcInputs.Voltage.SecondaryInput) * 100000), true));
 

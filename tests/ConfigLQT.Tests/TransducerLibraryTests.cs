@@ -182,5 +182,18 @@ namespace ConfigLQT.Tests
             Assert.Equal(0, lqt60.PacketsToSend());
             Assert.Equal(0, lqt60F.PacketsToSend());
         }
+
+        [Fact]
+        public void APrimaryAbove21474IsReadBackAsWritten()
+        {
+            var sent = template("LQT60-1136-A20");
+            sent.UserData.AcInputs.Voltage.PrimaryInput = "33000";
+            var fBack = new TransducerData();
+            new Lqt60F.Lqt60FProtocol1.AcInputUserSettings().ExtractData(fBack, new Lqt60F.Lqt60FProtocol1.AcInputUserSettings().PackData(sent)[0]);
+            var back = new TransducerData();
+            new Lqt60.LqtProtocol1.AcInputUserSettings().ExtractData(back, new Lqt60.LqtProtocol1.AcInputUserSettings().PackData(sent)[0]);
+            Assert.Equal("33000", fBack.UserData.AcInputs.Voltage.PrimaryInput);
+            Assert.Equal("33000", back.UserData.AcInputs.Voltage.PrimaryInput);
+        }
     }
 }
