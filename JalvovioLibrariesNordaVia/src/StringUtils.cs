@@ -119,11 +119,10 @@ namespace Jalvovio.Libraries.NordaVia
         /// <returns></returns>
         public static string ExtractTagString(string s, string tag) {
             string startTag = "<" + tag + ">";
-            // If the start tag is absent, IndexOf gives -1 and startPos becomes tag length + 1. A
-            // missing end tag makes endPos -1, and Substring then throws.
+            // A missing start or end tag gives an empty string.
             int startPos = s.IndexOf(startTag) + startTag.Length;
-            int endPos = s.IndexOf("</" + tag + ">", startPos);
-            return s.Substring(startPos, endPos - startPos);
+            int endPos = startPos < startTag.Length ? -1 : s.IndexOf("</" + tag + ">", startPos);
+            return endPos < 0 ? "" : s.Substring(startPos, endPos - startPos);
         }
 
         /// <summary>
@@ -146,9 +145,10 @@ namespace Jalvovio.Libraries.NordaVia
             // The regex trims the current-culture text to the allowed number shape, and any comma
             // separator is then normalized to a dot.
             string ret = doubleRegex.Match(v.ToString()).Value.Replace(",", ".");
-            // When fixedDecimals is set, the regex result above is discarded. The "#" digits still
-            // drop trailing zeros, so 1.5 with 3 decimals prints "1.5".
-            if (fixedDecimals) ret = v.ToString("0." + new string('#', NumberDecimalDigits));
+            // When fixedDecimals is set, the regex result above is discarded, and the text has a
+            // dot in every culture. The "#" digits still drop trailing zeros, so 1.5 with 3
+            // decimals prints "1.5".
+            if (fixedDecimals) ret = v.ToString("0." + new string('#', NumberDecimalDigits), CultureInfo.InvariantCulture);
             ret = ret.Replace(" ", "");
             return ret;
         }

@@ -195,5 +195,19 @@ namespace ConfigLQT.Tests
             Assert.Equal("33000", fBack.UserData.AcInputs.Voltage.PrimaryInput);
             Assert.Equal("33000", back.UserData.AcInputs.Voltage.PrimaryInput);
         }
+
+        [Fact]
+        public void MeasuredValuesShowADotInACommaCulture()
+        {
+            var data = template("LQT60-1136-A20");
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("sv-SE");
+            try
+            {
+                data.MeasuredData[MeasuredDataIds.U1].UpdateValue(100000);
+                Assert.Equal("57.74", data.MeasuredData[MeasuredDataIds.U1].Value);
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+        }
     }
 }
