@@ -134,13 +134,12 @@ namespace Jalvovio.Libraries.NordaVia
         public static double GetPrefixValue(string prefixSufix)
         {
             double ret = 1;
-            // The first prefix contained anywhere in the text wins, in list order Nano..Tera. The
-            // test is Contains, not StartsWith, so "mA" gives 0.001, but so would any text
-            // containing "m", and "nm" gives 1e-9. One is skipped because its empty prefix is
-            // contained in every string.
-            if (prefixSufix != null && siPrefixes.Any(s => prefixSufix.Contains(s.Prefix) && s != One)) //"One" value should not be treated.
+            // Only a prefix at the start of the text counts, in list order Nano..Tera, so "mA"
+            // gives 0.001 and "Nm" gives 1. One is skipped because every string starts with its
+            // empty prefix.
+            if (prefixSufix != null && siPrefixes.Any(s => prefixSufix.StartsWith(s.Prefix, StringComparison.Ordinal) && s != One)) //"One" value should not be treated.
             {
-                ret = siPrefixes.First(s => prefixSufix.Contains(s.Prefix) && s != One).Value; //"One" value should not be treated.
+                ret = siPrefixes.First(s => prefixSufix.StartsWith(s.Prefix, StringComparison.Ordinal) && s != One).Value; //"One" value should not be treated.
             }
             return ret;
         }
